@@ -1,0 +1,59 @@
+using System.Runtime.CompilerServices;
+using CommonLang.Log;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+
+namespace CommonLang.Log.Fakes {
+	/// <summary>测试存根类型为 <see cref="T:CommonLang.Log.LoggerLevel" />。</summary>
+	[global::System.Diagnostics.DebuggerDisplay("Stub of LoggerLevel")]
+	[global::System.Diagnostics.DebuggerNonUserCode]
+	[global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(LoggerLevel))]
+	public class StubLoggerLevel : LoggerLevel, IStub<LoggerLevel>, IStub, IStubObservable, IPartialStub {
+		/// <summary>测试存根构造函数。</summary>
+		public StubLoggerLevel() {
+			// Nothing is configured here; CallBase stays false and behaviour and observer stay
+			// null until set.
+			this.InitializeStub();
+		}
+
+		/// <summary>设置为回退至基方法 (对于具有调用源方法的部分测试存根)。</summary>
+		public bool CallBase {
+			get {
+				return this.___callBase;
+			}
+			set {
+				this.___callBase = value;
+			}
+		}
+
+		private void InitializeStub() {
+		}
+
+		/// <summary>用于确定存根实例行为的值。</summary>
+		public IStubBehavior InstanceBehavior {
+			get {
+				// A null field means the current default behaviour, looked up on every read.
+				return StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+			}
+			set {
+				this.___instanceBehavior = value;
+			}
+		}
+
+		/// <summary>用于包装对实例方法的每个调用的值。</summary>
+		public IStubObserver InstanceObserver {
+			get {
+				// A null field means the current default observer, looked up on every read.
+				return StubObservers.GetValueOrCurrent(this.___instanceObserver);
+			}
+			set {
+				this.___instanceObserver = value;
+			}
+		}
+
+		private bool ___callBase;
+
+		private IStubBehavior ___instanceBehavior;
+
+		private IStubObserver ___instanceObserver;
+	}
+}
