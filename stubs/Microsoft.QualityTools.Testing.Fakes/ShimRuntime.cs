@@ -1,0 +1,352 @@
+// Part of the replacement of Microsoft's Fakes runtime (see README.md): the shim setters find the
+// named member and, inside an open ShimsContext, patch it with Harmony so that calls reach the
+// test's delegate.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using HarmonyLib;
+
+namespace Microsoft.QualityTools.Testing.Fakes.Shims
+{
+    public static class ShimRuntime
+    {
+        internal static readonly object Gate = new object();
+
+        private const BindingFlags AllMembers = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
+
+        /// <summary>Takes the receiver (null for a static member) and the arguments, which it may change, and gives the result.</summary>
+        private delegate object Detour(object receiver, object[] args);
+
+        private sealed class Detours
+        {
+            public Detour All;
+            public readonly ConditionalWeakTable<object, Detour> PerInstance = new ConditionalWeakTable<object, Detour>();
+        }
+
+        private static readonly Harmony harmony = new Harmony("Microsoft.QualityTools.Testing.Fakes");
+        private static readonly Dictionary<MethodBase, Detours> detours = new Dictionary<MethodBase, Detours>();
+        private static readonly Dictionary<Type, IShimBehavior> behaviors = new Dictionary<Type, IShimBehavior>();
+        private static readonly HashSet<MethodBase> patched = new HashSet<MethodBase>();
+
+        public static void SetShimPublicInstance(Delegate shim, Type type, object instance, string name, Type returnType, params Type[] paramTypes)
+        {
+            Set(shim, Find(type, name, BindingFlags.Public | BindingFlags.Instance, null, returnType, paramTypes), instance);
+        }
+
+        public static void SetShimNonPublicInstance(Delegate shim, Type type, object instance, string name, Type returnType, params Type[] paramTypes)
+        {
+            Set(shim, Find(type, name, BindingFlags.NonPublic | BindingFlags.Instance, null, returnType, paramTypes), instance);
+        }
+
+        public static void SetShimPublicStatic(Delegate shim, Type type, string name, Type returnType, params Type[] paramTypes)
+        {
+            Set(shim, Find(type, name, BindingFlags.Public | BindingFlags.Static, null, returnType, paramTypes), null);
+        }
+
+        public static void SetShimNonPublicStatic(Delegate shim, Type type, string name, Type returnType, params Type[] paramTypes)
+        {
+            Set(shim, Find(type, name, BindingFlags.NonPublic | BindingFlags.Static, null, returnType, paramTypes), null);
+        }
+
+        public static void SetGenericShimPublicInstance(Delegate shim, Type type, object instance, string name, Type[] typeArgs, Type returnType, params Type[] paramTypes)
+        {
+            Set(shim, Find(type, name, BindingFlags.Public | BindingFlags.Instance, typeArgs, returnType, paramTypes), instance);
+        }
+
+        public static void SetGenericShimPublicStatic(Delegate shim, Type type, string name, Type[] typeArgs, Type returnType, params Type[] paramTypes)
+        {
+            Set(shim, Find(type, name, BindingFlags.Public | BindingFlags.Static, typeArgs, returnType, paramTypes), null);
+        }
+
+        /// <summary>Routes the TInterface members of the shimmed instance to target.</summary>
+        public static void Bind<TShimmed, TShim, TInterface>(TShim shim, TInterface target) where TShim : ShimBase<TShimmed>
+        {
+            if (target == null)
+            {
+                throw new ArgumentNullException("target");
+            }
+            var interfaces = new List<Type> { typeof(TInterface) };
+            interfaces.AddRange(typeof(TInterface).GetInterfaces());
+            foreach (Type iface in interfaces)
+            {
+                InterfaceMapping map = shim.Instance.GetType().GetInterfaceMap(iface);
+                for (int i = 0; i < map.TargetMethods.Length; i++)
+                {
+                    MethodInfo called = map.InterfaceMethods[i];
+                    Set(map.TargetMethods[i], shim.Instance, (receiver, args) => Invoke(called, target, args));
+                }
+            }
+        }
+
+        /// <summary>Finds the one member with this name, return type and exact parameter types, or throws naming it.</summary>
+        private static MethodBase Find(Type type, string name, BindingFlags flags, Type[] typeArgs, Type returnType, Type[] paramTypes)
+        {
+            paramTypes = paramTypes ?? Type.EmptyTypes;
+            for (Type t = type; t != null; t = t.BaseType)
+            {
+                IEnumerable<MethodBase> candidates;
+                if (name == ".cctor")
+                {
+                    candidates = t != type || t.TypeInitializer == null ? new MethodBase[0] : new MethodBase[] { t.TypeInitializer };
+                }
+                else if (name == ".ctor")
+                {
+                    candidates = t == type ? t.GetConstructors(flags | BindingFlags.DeclaredOnly) : new MethodBase[0];
+                }
+                else
+                {
+                    candidates = t.GetMethods(flags | BindingFlags.DeclaredOnly)
+                        .Where(m => m.Name == name || StripTypeArguments(m.Name) == StripTypeArguments(name))
+                        .Select(m => Close(m, typeArgs))
+                        .Where(m => m != null);
+                }
+                foreach (MethodBase m in candidates)
+                {
+                    Type returns = m is MethodInfo ? ((MethodInfo)m).ReturnType : typeof(void);
+                    if (returns == returnType && m.GetParameters().Select(p => p.ParameterType).SequenceEqual(paramTypes))
+                    {
+                        return m;
+                    }
+                }
+            }
+            throw new MissingMethodException(string.Format("No {0} member {1} {2}.{3}{4}({5}) to shim.", flags, returnType,
+                type.FullName, name, typeArgs == null ? "" : "<" + string.Join(", ", typeArgs.Select(a => a.Name)) + ">",
+                string.Join(", ", paramTypes.Select(p => p.Name))));
+        }
+
+        private static MethodInfo Close(MethodInfo method, Type[] typeArgs)
+        {
+            if (typeArgs == null)
+            {
+                return method.IsGenericMethodDefinition ? null : method;
+            }
+            if (!method.IsGenericMethodDefinition || method.GetGenericArguments().Length != typeArgs.Length)
+            {
+                return null;
+            }
+            try
+            {
+                return method.MakeGenericMethod(typeArgs);
+            }
+            catch (ArgumentException)
+            {
+                return null;
+            }
+        }
+
+        /// <summary>Explicit implementations are named after their interface, type arguments and all.</summary>
+        private static string StripTypeArguments(string name)
+        {
+            var kept = new System.Text.StringBuilder();
+            int depth = 0;
+            foreach (char c in name)
+            {
+                if (c == '<')
+                {
+                    depth++;
+                }
+                else if (c == '>')
+                {
+                    depth--;
+                }
+                else if (depth == 0)
+                {
+                    kept.Append(c);
+                }
+            }
+            return kept.ToString();
+        }
+
+        private static void Set(Delegate shim, MethodBase method, object instance)
+        {
+            bool takesReceiver = !method.IsStatic;
+            Set(method, instance, shim == null ? null : (Detour)((receiver, args) => Call(shim, takesReceiver, receiver, args)));
+        }
+
+        private static void Set(MethodBase method, object instance, Detour detour)
+        {
+            lock (Gate)
+            {
+                if (!ShimsContext.IsOpen)
+                {
+                    return;
+                }
+                Detours set;
+                if (!detours.TryGetValue(method, out set))
+                {
+                    set = new Detours();
+                    detours[method] = set;
+                }
+                if (instance == null)
+                {
+                    set.All = detour;
+                }
+                else
+                {
+                    set.PerInstance.Remove(instance);
+                    if (detour != null)
+                    {
+                        set.PerInstance.Add(instance, detour);
+                    }
+                }
+                Patch(method);
+            }
+        }
+
+        internal static void AttachBehavior(Type type, IShimBehavior behavior)
+        {
+            lock (Gate)
+            {
+                if (!ShimsContext.IsOpen)
+                {
+                    return;
+                }
+                behaviors[type] = behavior;
+                if (!ShimBehaviors.MayThrow(behavior))
+                {
+                    return;
+                }
+                foreach (MethodBase method in type.GetMethods(AllMembers))
+                {
+                    if (!method.IsAbstract && !method.IsGenericMethodDefinition && method.GetMethodBody() != null)
+                    {
+                        try
+                        {
+                            Patch(method);
+                        }
+                        catch (Exception)
+                        {
+                            // A member Harmony cannot patch keeps its real code.
+                        }
+                    }
+                }
+            }
+        }
+
+        private static void Patch(MethodBase method)
+        {
+            if (!patched.Add(method))
+            {
+                return;
+            }
+            bool returns = method is MethodInfo && ((MethodInfo)method).ReturnType != typeof(void);
+            try
+            {
+                harmony.Patch(method, prefix: new HarmonyMethod(typeof(ShimRuntime).GetMethod(returns ? "PrefixWithResult" : "PrefixVoid", BindingFlags.NonPublic | BindingFlags.Static)));
+            }
+            catch
+            {
+                patched.Remove(method);
+                throw;
+            }
+        }
+
+        internal static void Reset()
+        {
+            lock (Gate)
+            {
+                harmony.UnpatchAll(harmony.Id);
+                patched.Clear();
+                detours.Clear();
+                behaviors.Clear();
+                ShimBehaviors.Reset();
+            }
+        }
+
+        private static bool PrefixWithResult(object __instance, object[] __args, MethodBase __originalMethod, ref object __result)
+        {
+            object result;
+            if (!TryDetour(__originalMethod, __instance, __args, out result))
+            {
+                return true;
+            }
+            Type returnType = ((MethodInfo)__originalMethod).ReturnType;
+            __result = result == null && returnType.IsValueType ? Activator.CreateInstance(returnType) : result;
+            return false;
+        }
+
+        private static bool PrefixVoid(object __instance, object[] __args, MethodBase __originalMethod)
+        {
+            object result;
+            return !TryDetour(__originalMethod, __instance, __args, out result);
+        }
+
+        /// <summary>A delegate for the instance wins, then one for all instances; else the type's behaviour decides.</summary>
+        private static bool TryDetour(MethodBase method, object instance, object[] args, out object result)
+        {
+            Detour detour = null;
+            IShimBehavior behavior = null;
+            lock (Gate)
+            {
+                Detours set;
+                if (detours.TryGetValue(method, out set))
+                {
+                    if (instance == null || !set.PerInstance.TryGetValue(instance, out detour))
+                    {
+                        if (instance == null || method.DeclaringType.IsInstanceOfType(instance))
+                        {
+                            detour = set.All;
+                        }
+                    }
+                }
+                if (detour == null)
+                {
+                    behaviors.TryGetValue(method.DeclaringType, out behavior);
+                }
+            }
+            if (detour != null)
+            {
+                result = detour(instance, args);
+                return true;
+            }
+            if (behavior != null && ShimBehaviors.Throws(behavior))
+            {
+                throw new ShimNotImplementedException(method.DeclaringType.FullName + "." + method.Name);
+            }
+            result = null;
+            return false;
+        }
+
+        private static object Call(Delegate shim, bool takesReceiver, object receiver, object[] args)
+        {
+            object[] all = args;
+            if (takesReceiver)
+            {
+                all = new object[args.Length + 1];
+                all[0] = receiver;
+                Array.Copy(args, 0, all, 1, args.Length);
+            }
+            object result;
+            try
+            {
+                result = shim.DynamicInvoke(all);
+            }
+            catch (TargetInvocationException e)
+            {
+                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
+            }
+            if (takesReceiver)
+            {
+                Array.Copy(all, 1, args, 0, args.Length);
+            }
+            return result;
+        }
+
+        private static object Invoke(MethodInfo method, object target, object[] args)
+        {
+            try
+            {
+                return method.Invoke(target, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
+            }
+        }
+    }
+}

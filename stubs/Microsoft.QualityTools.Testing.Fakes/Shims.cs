@@ -1,0 +1,246 @@
+// Part of the replacement of Microsoft's Fakes runtime (see README.md).
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Reflection.Emit;
+using System.Runtime.CompilerServices;
+
+namespace Microsoft.QualityTools.Testing.Fakes.Shims
+{
+    [Flags]
+    public enum ShimMethodFlags
+    {
+        Instance = 4,
+        Static = 8,
+        Public = 16,
+        NonPublic = 32,
+    }
+
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]
+    public sealed class ShimClassAttribute : Attribute
+    {
+        public ShimClassAttribute(Type shimmedType)
+        {
+            ShimmedType = shimmedType;
+        }
+
+        public Type ShimmedType { get; private set; }
+    }
+
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = false)]
+    public sealed class ShimMethodAttribute : Attribute
+    {
+        public ShimMethodAttribute(string name, int flags)
+        {
+            Name = name;
+            Flags = (BindingFlags)flags;
+        }
+
+        public ShimMethodAttribute(string name, BindingFlags flags) : this(name, (int)flags)
+        {
+        }
+
+        public ShimMethodAttribute(string name, ShimMethodFlags flags) : this(name, (int)flags)
+        {
+        }
+
+        public string Name { get; private set; }
+
+        public BindingFlags Flags { get; private set; }
+    }
+
+    /// <summary>Thrown by a shimmed member that has no delegate under the NotImplemented behaviour.</summary>
+    public class ShimNotImplementedException : NotImplementedException
+    {
+        public ShimNotImplementedException(string member)
+            : base("The shimmed member " + member + " is not implemented.")
+        {
+        }
+    }
+
+    /// <summary>What a shimmed member with no delegate does.</summary>
+    public interface IShimBehavior
+    {
+    }
+
+    public static class ShimBehaviors
+    {
+        private sealed class Behavior : IShimBehavior
+        {
+            public readonly string Name;
+
+            public Behavior(string name)
+            {
+                Name = name;
+            }
+
+            public override string ToString()
+            {
+                return Name;
+            }
+        }
+
+        private static readonly IShimBehavior fallthrough = new Behavior("Fallthrough");
+        private static readonly IShimBehavior notImplemented = new Behavior("NotImplemented");
+        private static readonly IShimBehavior currentProxy = new Behavior("CurrentProxy");
+        private static IShimBehavior current = fallthrough;
+
+        /// <summary>The behaviour that CurrentProxy resolves to at call time; by default the real code runs.</summary>
+        public static IShimBehavior Current
+        {
+            get { return current; }
+            set { current = value ?? fallthrough; }
+        }
+
+        public static IShimBehavior CurrentProxy
+        {
+            get { return currentProxy; }
+        }
+
+        /// <summary>Members without a delegate throw ShimNotImplementedException.</summary>
+        public static IShimBehavior NotImplemented
+        {
+            get { return notImplemented; }
+        }
+
+        /// <summary>Applies the behaviour to the members of one (closed) type that have no delegate.</summary>
+        public static void AttachToType(Type type, IShimBehavior behavior)
+        {
+            ShimRuntime.AttachBehavior(type, behavior);
+        }
+
+        internal static bool Throws(IShimBehavior behavior)
+        {
+            if (behavior == currentProxy)
+            {
+                behavior = current;
+            }
+            return behavior == notImplemented;
+        }
+
+        internal static bool MayThrow(IShimBehavior behavior)
+        {
+            return behavior != null && behavior != fallthrough && (behavior != currentProxy || current != fallthrough);
+        }
+
+        internal static void Reset()
+        {
+            current = fallthrough;
+        }
+    }
+
+    /// <summary>Base of the shims of static-only types.</summary>
+    public abstract class ShimBase
+    {
+        protected ShimBase(Type shimmedType)
+        {
+            ShimmedType = shimmedType;
+        }
+
+        internal Type ShimmedType { get; private set; }
+    }
+
+    /// <summary>Base of the shims of instances: per-instance setters detour <see cref="Instance"/> only.</summary>
+    public abstract class ShimBase<T> : ShimBase
+    {
+        /// <summary>Creates the shimmed T without running its real constructor.</summary>
+        protected ShimBase() : base(typeof(T))
+        {
+            Instance = (T)Uninitialized.Create(typeof(T));
+        }
+
+        protected ShimBase(T instance) : base(typeof(T))
+        {
+            Instance = instance;
+        }
+
+        public T Instance { get; private set; }
+    }
+
+    /// <summary>
+    /// Makes objects whose constructors did not run. An abstract class or an interface gets a
+    /// concrete subtype whose abstract members throw, so that shims can still detour its members.
+    /// </summary>
+    internal static class Uninitialized
+    {
+        private static readonly Dictionary<Type, Type> concrete = new Dictionary<Type, Type>();
+        private static ModuleBuilder module;
+
+        public static object Create(Type type)
+        {
+            if (!type.IsAbstract && !type.IsInterface)
+            {
+                return RuntimeHelpers.GetUninitializedObject(type);
+            }
+            lock (concrete)
+            {
+                Type made;
+                if (!concrete.TryGetValue(type, out made))
+                {
+                    made = MakeConcrete(type);
+                    concrete[type] = made;
+                }
+                return RuntimeHelpers.GetUninitializedObject(made);
+            }
+        }
+
+        private static Type MakeConcrete(Type type)
+        {
+            if (module == null)
+            {
+                module = AssemblyBuilder.DefineDynamicAssembly(new AssemblyName("Fakes.Uninitialized"), AssemblyBuilderAccess.Run)
+                    .DefineDynamicModule("Fakes.Uninitialized");
+            }
+            TypeBuilder builder = type.IsInterface
+                ? module.DefineType("Uninitialized" + concrete.Count + "." + type.Name, TypeAttributes.Public | TypeAttributes.Sealed, typeof(object), new[] { type })
+                : module.DefineType("Uninitialized" + concrete.Count + "." + type.Name, TypeAttributes.Public | TypeAttributes.Sealed, type);
+            var abstracts = new List<MethodInfo>();
+            if (type.IsInterface)
+            {
+                abstracts.AddRange(type.GetMethods());
+                foreach (Type inherited in type.GetInterfaces())
+                {
+                    abstracts.AddRange(inherited.GetMethods());
+                }
+            }
+            else
+            {
+                for (Type t = type; t != null && t.IsAbstract; t = t.BaseType)
+                {
+                    foreach (MethodInfo m in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    {
+                        if (m.IsAbstract && m.GetBaseDefinition() == m)
+                        {
+                            abstracts.Add(m);
+                        }
+                    }
+                }
+                foreach (Type inherited in type.GetInterfaces())
+                {
+                    InterfaceMapping map = type.GetInterfaceMap(inherited);
+                    for (int i = 0; i < map.TargetMethods.Length; i++)
+                    {
+                        if (map.TargetMethods[i] == null)
+                        {
+                            abstracts.Add(map.InterfaceMethods[i]);
+                        }
+                    }
+                }
+            }
+            int n = 0;
+            foreach (MethodInfo m in abstracts)
+            {
+                ParameterInfo[] ps = m.GetParameters();
+                var method = builder.DefineMethod("Throw" + n++ + "_" + m.Name,
+                    MethodAttributes.Private | MethodAttributes.Virtual | MethodAttributes.HideBySig | MethodAttributes.NewSlot | MethodAttributes.Final,
+                    m.ReturnType, Array.ConvertAll(ps, p => p.ParameterType));
+                ILGenerator il = method.GetILGenerator();
+                il.Emit(OpCodes.Ldstr, m.DeclaringType.Name + "." + m.Name);
+                il.Emit(OpCodes.Newobj, typeof(ShimNotImplementedException).GetConstructor(new[] { typeof(string) }));
+                il.Emit(OpCodes.Throw);
+                builder.DefineMethodOverride(method, m);
+            }
+            return builder.CreateType();
+        }
+    }
+}
