@@ -54,6 +54,33 @@ namespace CommonLang.Log.Fakes {
 			}
 		}
 
+		/// <summary>测试存根 LogLevel(UInt32,String,Exception)</summary>
+		public override void LogLevel(uint level, string msg, Exception err) {
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			if (observer != null) observer.Enter(typeof(Logger), (Action<uint, string, Exception>)this.LogLevel, level, msg, err);
+			if (LogLevelUInt32StringException != null) LogLevelUInt32StringException(level, msg, err);
+			else if (___callBase) base.LogLevel(level, msg, err);
+			else ((IStub)this).InstanceBehavior.VoidResult(this, "LogLevel");
+		}
+
+		/// <summary>测试存根 LogLevelInternal(UInt32,Object,Object[],Exception)</summary>
+		protected override void LogLevelInternal(uint level, object msg, object[] args, Exception exception) {
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			if (observer != null) observer.Enter(typeof(Logger), (Action<uint, object, object[], Exception>)this.LogLevelInternal, new object[] { level, msg, args, exception });
+			if (LogLevelInternalUInt32ObjectObjectArrayException != null) LogLevelInternalUInt32ObjectObjectArrayException(level, msg, args, exception);
+			else if (___callBase) base.LogLevelInternal(level, msg, args, exception);
+			else ((IStub)this).InstanceBehavior.VoidResult(this, "LogLevelInternal");
+		}
+
+		/// <summary>测试存根 Print(String)</summary>
+		protected override void Print(string text) {
+			IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+			if (observer != null) observer.Enter(typeof(Logger), (Action<string>)this.Print, text);
+			if (PrintString != null) PrintString(text);
+			else if (___callBase) base.Print(text);
+			else ((IStub)this).InstanceBehavior.VoidResult(this, "Print");
+		}
+
 		private bool ___callBase;
 
 		private IStubBehavior ___instanceBehavior;

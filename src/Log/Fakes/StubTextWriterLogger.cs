@@ -67,5 +67,29 @@ namespace CommonLang.Log.Fakes
                 this.___instanceObserver = value;
             }
         }
+        /// <summary>Stub of TextWriterLogger.LogLevel(UInt32,String,Exception)</summary>
+        public override void LogLevel(uint level, string msg, Exception err) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) observer.Enter(typeof(global::CommonLang.Log.Logger), (Action<uint, string, Exception>)this.LogLevel, level, msg, err);
+            if (LogLevelUInt32StringException != null) LogLevelUInt32StringException(level, msg, err);
+            else if (___callBase) base.LogLevel(level, msg, err);
+            else ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult(this, "LogLevel");
+        }
+        /// <summary>Stub of TextWriterLogger.LogLevelInternal(UInt32,Object,Object[],Exception)</summary>
+        protected override void LogLevelInternal(uint level, object msg, object[] args, Exception exception) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) observer.Enter(typeof(global::CommonLang.Log.Logger), (Action<uint, object, object[], Exception>)this.LogLevelInternal, new object[] { level, msg, args, exception });
+            if (LogLevelInternalUInt32ObjectObjectArrayException != null) LogLevelInternalUInt32ObjectObjectArrayException(level, msg, args, exception);
+            else if (___callBase) base.LogLevelInternal(level, msg, args, exception);
+            else ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult(this, "LogLevelInternal");
+        }
+        /// <summary>Stub of TextWriterLogger.Print(String)</summary>
+        protected override void Print(string text) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null) observer.Enter(typeof(global::CommonLang.Log.Logger), (Action<string>)this.Print, text);
+            if (PrintString != null) PrintString(text);
+            else if (___callBase) base.Print(text);
+            else ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult(this, "Print");
+        }
     }
 }
