@@ -200,7 +200,7 @@ namespace CommonLang.Geometry
             }
         }
 
-        private static void CheckArrays(Array source, int sourceIndex, Array destination, int destinationIndex, int length)
+        internal static void CheckArrays(Array source, int sourceIndex, Array destination, int destinationIndex, int length)
         {
             if (source == null) throw new ArgumentNullException("sourceArray");
             if (destination == null) throw new ArgumentNullException("destinationArray");
