@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using CommonLang.Fakes;
+using CommonLang.Geometry;
 using CommonLang.Formula;
 using CommonLang.Formula.Fakes;
 using Microsoft.QualityTools.Testing.Fakes;
@@ -190,6 +191,93 @@ namespace CommonLang.Fakes.Tests
             Assert.Equal(23, CUtils.GetArrayTotalIndex(ranges, new[] { 1, 2, 3 }));
             Assert.Equal(new[] { 1, 0, 2 }, CUtils.GetArrayRankIndex(ranges, 14));
             Assert.Throws<IndexOutOfRangeException>(() => CUtils.GetArrayRankIndex(ranges, 24));
+        }
+
+        [Fact]
+        public void CMathHitTestsOnBothSidesOfAnEdge()
+        {
+            Assert.True(CMath.includeRectPoint(0, 0, 10, 5, 10, 5));
+            Assert.False(CMath.includeRectPoint(0, 0, 10, 5, 10.01f, 5));
+            Assert.True(CMath.includeRectPoint2(10, 5, 0, 0, 0, 0));
+            Assert.True(CMath.intersectRect(0, 0, 2, 2, 2, 2, 1, 1));
+            Assert.False(CMath.intersectRect(0, 0, 2, 2, 2.01f, 0, 1, 1));
+            Assert.True(CMath.includeRoundPoint(0, 0, 5, 3, 4));
+            Assert.False(CMath.includeRoundPoint(0, 0, 5, 3, 4.01f));
+            Assert.True(CMath.includeRound2(0, 0, 5, 2, 0, 3));
+            Assert.False(CMath.includeRound2(0, 0, 5, 2.1f, 0, 3));
+            Assert.True(CMath.intersectRectRound(0, 0, 2, 2, 5, 1, 3));
+            Assert.False(CMath.intersectRectRound(0, 0, 2, 2, 5.01f, 1, 3));
+            Assert.True(CMath.includeEllipsePoint(0, 0, 4, 2, 0, 2));
+            Assert.False(CMath.includeEllipsePoint(0, 0, 4, 2, 1, 1.95f));
+            Assert.True(CMath.intersectRectEllipse(4, -1, 1, 2, 0, 0, 4, 2));
+            Assert.False(CMath.intersectRectEllipse(4.01f, -1, 1, 2, 0, 0, 4, 2));
+
+            float quarter = CMath.DegreesToRadians(90);
+            Assert.True(CMath.includeFanPoint(0, 0, 10, 0, quarter, 5, 4.9f));
+            Assert.False(CMath.includeFanPoint(0, 0, 10, 0, quarter, 5, 5.1f));
+            Assert.False(CMath.includeFanPoint(0, 0, 10, 0, quarter, 9, 5));
+            Assert.True(CMath.intersectFanRound(0, 0, 10, 0, quarter, 0, 3, 2.2f));
+            Assert.False(CMath.intersectFanRound(0, 0, 10, 0, quarter, -3, 3, 2));
+
+            var square = new[] { new Vector2(0, 0), new Vector2(4, 0), new Vector2(4, 4), new Vector2(0, 4) };
+            Assert.True(CMath.includePolygonPoint(square, 3.99f, 2));
+            Assert.False(CMath.includePolygonPoint(square, 4.01f, 2));
+            Assert.True(CMath.intersectRoundPolygon(6, 2, 2.01f, square));
+            Assert.False(CMath.intersectRoundPolygon(6, 2, 1.99f, square));
+            Assert.True(CMath.intersectRectPolygon(1, 1, 1, 1, square));
+            Assert.False(CMath.intersectRectPolygon(5, 0, 1, 1, square));
+
+            Assert.True(CMath.includeStripWidthPoint(0, 0, 10, 0, 2, 5, 0.99f));
+            Assert.False(CMath.includeStripWidthPoint(0, 0, 10, 0, 2, 5, 1.01f));
+            Assert.False(CMath.includeStripWidthPoint(0, 0, 10, 0, 2, 10.5f, 0));
+            Assert.True(CMath.intersectRoundStripCapsule(10.5f, 0, 0.1f, 0, 0, 10, 0, 2));
+            Assert.False(CMath.intersectRoundStripWidth(11.2f, 0, 0.1f, 0, 0, 10, 0, 2));
+            Assert.True(CMath.intersectRectStripWidth(4, 0.9f, 1, 1, 0, 0, 10, 0, 2));
+            Assert.False(CMath.intersectRectStripWidth(4, 1.1f, 1, 1, 0, 0, 10, 0, 2));
+
+            Assert.True(CMath.intersectLine(0, 0, 2, 2, 0, 2, 2, 0));
+            Assert.True(CMath.intersectLine(0, 0, 2, 0, 2, 0, 2, 5));
+            Assert.False(CMath.intersectLine(0, 0, 2, 0, 2, 0, 2, 5, false));
+            Assert.False(CMath.intersectLine(0, 0, 2, 0, 2.01f, 0, 2.01f, 5));
+            Assert.True(CMath.intersectRectLine(0, 0, 2, 2, -1, 1, 3, 1));
+            Assert.False(CMath.intersectRectLine(0, 0, 2, 2, -1, 2.1f, 3, 2.1f));
+            Assert.True(CMath.intersectLineRound(0, 0, 10, 0, 5, 1, 1));
+            Assert.False(CMath.intersectLineRound(0, 0, 10, 0, 11.1f, 0, 1));
+        }
+
+        [Fact]
+        public void CMathAnglesAndRanges()
+        {
+            Assert.Equal(-90f, CMath.OpitimizeDegrees(270), 3);
+            Assert.Equal(180f, CMath.OpitimizeDegrees(-180), 3);
+            Assert.Equal(350f, CMath.To360(-10), 3);
+            Assert.Equal(-0.5f, CMath.GetMinRadians(3, 2.5f + 2 * (float)Math.PI), 3);
+            Assert.True(CMath.RadiansInRange(0.1f, -0.2f, 0.2f));
+            Assert.False(CMath.RadiansInRange(0.3f, -0.2f, 0.2f));
+            Assert.Equal(4, CMath.cycMod(-1, 5));
+            Assert.Equal(5, CMath.cycNum(-1, 5));
+            Assert.Equal(1, CMath.cycNum(4, 1, 3));
+            Assert.Equal(3, CMath.roundMod(7, 3));
+            Assert.Equal(64, CMath.ccNextPOT(33));
+            Assert.Equal(4, CMath.sqrt(24));
+            Assert.Equal(5, CMath.sqrt(25));
+            Assert.True(CMath.IsIntersect(0, 2, 2, 1));
+            Assert.False(CMath.IsIntersect2(0, 2, 2.01f, 3));
+            CMath.PointOnLineResult near = CMath.PointOnLine(0, 0, 10, 0, 12, 3);
+            Assert.Equal(10, near.X);
+            Assert.Equal(1, near.Rate);
+            Assert.Equal(3.6056f, near.Distance, 3);
+            var random = new Random(1);
+            CMath.RandomPosInCycle(random, 1, 1, 2, out float cx, out float cy);
+            Assert.Equal(2f, CMath.getDistance(1, 1, cx, cy), 3);
+            for (int i = 0; i < 20; i++)
+            {
+                CMath.RandomPosInRound(random, 1, 1, 2, out float rx, out float ry);
+                Assert.True(CMath.includeRoundPoint(1, 1, 2.0001f, rx, ry));
+            }
+            CMath.toBoundingBox(new[] { new Vector2(1, 5), new Vector2(-2, 3) }, out Vector2 min, out Vector2 max);
+            Assert.Equal(new Vector2(-2, 3), min);
+            Assert.Equal(new Vector2(1, 5), max);
         }
 
         [Fact]
