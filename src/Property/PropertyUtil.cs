@@ -164,7 +164,13 @@ namespace CommonLang.Property
         /// </summary>
         public static string ToTypeDefineString(Type type)
         {
-            if (type.IsArray) return ToTypeDefineString(type.GetElementType()) + "[" + new string(',', type.GetArrayRank() - 1) + "]";
+            if (type.IsArray)
+            {
+                // C# writes the outermost rank first: double[,][] is a 2-D array of double[].
+                string ranks = "";
+                for (; type.IsArray; type = type.GetElementType()) ranks += "[" + new string(',', type.GetArrayRank() - 1) + "]";
+                return ToTypeDefineString(type) + ranks;
+            }
             if (type.IsGenericParameter) return type.Name;
             if (aliases.TryGetValue(type, out string alias)) return alias;
             return DefineName(type.IsGenericType ? type.GetGenericTypeDefinition() : type, type.GetGenericArguments());
