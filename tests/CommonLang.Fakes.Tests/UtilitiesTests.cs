@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
+using CommonLang.Concurrent;
 using CommonLang.Fakes;
+using CommonLang.File;
 using CommonLang.Geometry;
 using CommonLang.Formula;
 using CommonLang.Formula.Fakes;
@@ -151,7 +153,7 @@ namespace CommonLang.Fakes.Tests
             }
             finally
             {
-                File.Delete(file);
+                System.IO.File.Delete(file);
             }
         }
 
@@ -288,6 +290,34 @@ namespace CommonLang.Fakes.Tests
             using (var stream = new MemoryStream(Encoding.ASCII.GetBytes("abc")))
             {
                 Assert.Equal("900150983cd24fb0d6963f7d28e17f72", CMD5.CalculateMD5(stream));
+            }
+        }
+
+        [Fact]
+        public void CFilesCopyWithFilterCountsFiles()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "cfiles-" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                string src = Path.Combine(root, "src");
+                CFiles.createFile(new FileInfo(Path.Combine(src, "a.txt")));
+                CFiles.createFile(new FileInfo(Path.Combine(src, "sub", "b.txt")));
+                System.IO.File.WriteAllText(Path.Combine(src, "sub", "c.log"), "log");
+                string dst = Path.Combine(root, "dst");
+                var counter = new AtomicInteger(0);
+                CFiles.DirectoryCopy(src, dst, true, f => f.Extension == ".txt", counter);
+                Assert.Equal(2, counter.Value);
+                Assert.Equal(2, CFiles.listAllFiles(new DirectoryInfo(dst)).Count);
+                Assert.True(CFiles.fileEquals(new FileInfo(Path.Combine(src, "sub", "b.txt")), new FileInfo(Path.Combine(dst, "sub", "b.txt"))));
+
+                System.IO.File.WriteAllText(Path.Combine(src, "a.txt"), "changed");
+                CFiles.DirectoryCopy(src, dst, false, null, counter);
+                Assert.Equal(3, counter.Value);
+                Assert.Equal("changed", System.IO.File.ReadAllText(Path.Combine(dst, "a.txt")));
+            }
+            finally
+            {
+                Directory.Delete(root, true);
             }
         }
 
