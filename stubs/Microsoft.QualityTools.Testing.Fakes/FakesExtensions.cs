@@ -13,6 +13,11 @@ namespace Microsoft.QualityTools.Testing.Fakes
             return shim == null ? null : new FakesDelegates.Action<TThis>((TThis self) => shim());
         }
 
+        public static FakesDelegates.Action<object> Uncurrify(this FakesDelegates.Action shim)
+        {
+            return shim == null ? null : new FakesDelegates.Action<object>((object self) => shim());
+        }
+
         public static FakesDelegates.Action<TThis, T1> Uncurrify<TThis, T1>(this FakesDelegates.Action<T1> shim)
         {
             return shim == null ? null : new FakesDelegates.Action<TThis, T1>((TThis self, T1 a1) => shim(a1));

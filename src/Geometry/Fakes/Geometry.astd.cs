@@ -312,7 +312,7 @@ namespace CommonLang.Geometry.Fakes {
                 // This non-public method has no arguments and returns nothing, so the delegate
                 // replaces its whole body. State the original would set is left untouched unless
                 // the delegate sets it.
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::CommonLang.Geometry.BoundingFrustum>())), typeof(global::CommonLang.Geometry.BoundingFrustum), base.Instance, "CreateCorners", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify())), typeof(global::CommonLang.Geometry.BoundingFrustum), base.Instance, "CreateCorners", typeof(void));
             }
         }
         
@@ -321,7 +321,7 @@ namespace CommonLang.Geometry.Fakes {
             set {
                 // The same rule as CreateCorners applies. With a delegate here, the original body
                 // is skipped entirely, and the delegate alone decides what changes on the object.
-                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify<global::CommonLang.Geometry.BoundingFrustum>())), typeof(global::CommonLang.Geometry.BoundingFrustum), base.Instance, "CreatePlanes", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value.Uncurrify())), typeof(global::CommonLang.Geometry.BoundingFrustum), base.Instance, "CreatePlanes", typeof(void));
             }
         }
         
