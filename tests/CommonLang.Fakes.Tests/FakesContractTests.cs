@@ -22,7 +22,7 @@ namespace CommonLang.Fakes.Tests
             foreach (Type shim in fakes.GetTypes().Where(t => typeof(ShimBase).IsAssignableFrom(t) && !t.IsAbstract))
             {
                 Type closed = Close(shim);
-                foreach (Type type in new[] { closed }.Concat(closed.GetNestedTypes().Select(n => Close(n.IsGenericTypeDefinition ? n.MakeGenericType(closed.GetGenericArguments()) : n))))
+                foreach (Type type in new[] { closed }.Concat(closed.GetNestedTypes().Select(n => Close(n.IsGenericTypeDefinition ? n.MakeGenericType(closed.GetGenericArguments().Concat(n.GetGenericArguments().Skip(closed.GetGenericArguments().Length).Select(Argument)).ToArray()) : n))))
                 {
                     object instance = null;
                     foreach (PropertyInfo property in type.GetProperties(BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly))
