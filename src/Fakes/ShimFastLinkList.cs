@@ -11,6 +11,7 @@
 namespace CommonLang.Fakes
 {
     using System;
+    using Microsoft.QualityTools.Testing.Fakes;
     
     
     /// <summary>Shim class for <see cref="CommonLang.FastLinkList{T}" />.</summary>
