@@ -150,7 +150,7 @@ namespace CommonLang.Fakes
             set
             {
                 // An empty type array matches the parameterless Clear.
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<ForEachHashMap<K, V>>(), typeof(ForEachHashMap<K, V>), Instance
+                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify(), typeof(ForEachHashMap<K, V>), Instance
                     , "Clear", typeof(void)
                     , new System.Type[0]);
             }
