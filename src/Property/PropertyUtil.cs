@@ -2,12 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using CommonLang.Log;
 
 namespace CommonLang.Property
 {
     /// <summary>Reflection helpers: attributes, member values, member order and type names.</summary>
     public static class PropertyUtil
     {
+        public static Logger log { get; } = LoggerFactory.GetLogger("PropertyUtil");
+
         private const BindingFlags AllInstance = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
         private static readonly Dictionary<Type, string> aliases = new Dictionary<Type, string>

@@ -135,7 +135,7 @@ namespace CommonLang.Property
                 }
                 catch (Exception e)
                 {
-                    Console.Error.WriteLine("LoadDlls " + file.FullName + ": " + exception2String(e));
+                    PropertyUtil.log.Error("LoadDlls " + file.FullName + ": " + exception2String(e));
                 }
             }
         }
