@@ -22,7 +22,7 @@ namespace CommonLang.Fakes.Tests
             foreach (Type shim in fakes.GetTypes().Where(t => typeof(ShimBase).IsAssignableFrom(t) && !t.IsAbstract))
             {
                 Type closed = Close(shim);
-                foreach (Type type in new[] { closed }.Concat(closed.GetNestedTypes().Select(n => Close(n.IsGenericTypeDefinition ? n.MakeGenericType(closed.GetGenericArguments().Concat(n.GetGenericArguments().Skip(closed.GetGenericArguments().Length).Select(Argument)).ToArray()) : n))))
+                foreach (Type type in new[] { closed }.Concat(closed.GetNestedTypes().Select(n => Close(n.IsGenericTypeDefinition ? CloseNested(n, closed) : n))))
                 {
                     object instance = null;
                     foreach (PropertyInfo property in type.GetProperties(BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly))
@@ -47,7 +47,7 @@ namespace CommonLang.Fakes.Tests
                     {
                         Try(failures, type.Name + "." + method.Name, () =>
                         {
-                            MethodInfo closedMethod = method.MakeGenericMethod(method.GetGenericArguments().Select(Argument).ToArray());
+                            MethodInfo closedMethod = method.MakeGenericMethod(Arguments(method.GetGenericArguments(), method.MakeGenericMethod));
                             closedMethod.Invoke(null, new object[] { Fake(closedMethod.GetParameters()[0].ParameterType) });
                         });
                     }
@@ -72,19 +72,52 @@ namespace CommonLang.Fakes.Tests
             }
         }
 
-        private static Type Close(Type type)
+        private static Type CloseNested(Type nested, Type outer)
         {
-            return type.IsGenericTypeDefinition ? type.MakeGenericType(type.GetGenericArguments().Select(Argument).ToArray()) : type;
+            Type[] outerArguments = outer.GetGenericArguments();
+            Type[] own = nested.GetGenericArguments().Skip(outerArguments.Length).ToArray();
+            return nested.MakeGenericType(outerArguments.Concat(Arguments(own, a => nested.MakeGenericType(outerArguments.Concat(a).ToArray()))).ToArray());
         }
 
-        private static Type Argument(Type parameter)
+        private static Type Close(Type type)
         {
-            Type constraint = parameter.GetGenericParameterConstraints().FirstOrDefault(c => !c.ContainsGenericParameters);
-            if (constraint != null && constraint != typeof(ValueType))
+            return type.IsGenericTypeDefinition ? type.MakeGenericType(Arguments(type.GetGenericArguments(), type.MakeGenericType)) : type;
+        }
+
+        /// <summary>Type arguments that the parameters' constraints accept, found by trying likely ones in turn.</summary>
+        private static Type[] Arguments(Type[] parameters, Func<Type[], object> close)
+        {
+            Type[] likely = { typeof(object), typeof(int), typeof(string), typeof(List<object>), typeof(List<int>), typeof(Dictionary<object, object>) };
+            Type[][] candidates = parameters.Select(p => p.GetGenericParameterConstraints().Where(c => !c.ContainsGenericParameters)
+                .SelectMany(c => new[] { c }.Concat(c.Assembly.GetTypes().Where(t => c.IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters && t.GetConstructor(Type.EmptyTypes) != null).Take(1)))
+                .Concat(likely).Distinct().ToArray()).ToArray();
+            var chosen = new Type[parameters.Length];
+            return Search(candidates, chosen, 0, close) ? chosen : parameters.Select(p => typeof(object)).ToArray();
+        }
+
+        private static bool Search(Type[][] candidates, Type[] chosen, int index, Func<Type[], object> close)
+        {
+            if (index == chosen.Length)
             {
-                return constraint;
+                try
+                {
+                    close(chosen);
+                    return true;
+                }
+                catch (ArgumentException)
+                {
+                    return false;
+                }
             }
-            return (parameter.GenericParameterAttributes & GenericParameterAttributes.NotNullableValueTypeConstraint) != 0 ? typeof(int) : typeof(object);
+            foreach (Type candidate in candidates[index])
+            {
+                chosen[index] = candidate;
+                if (Search(candidates, chosen, index + 1, close))
+                {
+                    return true;
+                }
+            }
+            return false;
         }
 
         private static Delegate Fake(Type delegateType)
