@@ -2,8 +2,8 @@ using Microsoft.QualityTools.Testing.Fakes;
 using System;
 using System.Diagnostics;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
-using Microsoft.QualityTools.Testing.Fakes.Delegates.CommonLangDelegates;
-using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+using static Microsoft.QualityTools.Testing.Fakes.Delegates.CommonLangDelegates;
+using static Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
 
 namespace CommonLang.ByteOrder.Fakes
 {

@@ -125,5 +125,322 @@ namespace CommonLang.IO.Fakes
                 this.___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of InputStream.GetBool()</summary>
+        public override bool GetBool()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> self = this.GetBool;
+                observer.Enter(typeof(global::CommonLang.IO.InputStream), self);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inst = this.GetBool01;
+            if ((inst != null))
+            {
+                return inst();
+            }
+            if (this.___callBase)
+            {
+                return base.GetBool();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubInputStream, bool>(this, "GetBool");
+        }
+
+        /// <summary>Sets the stub of InputStream.GetBytes()</summary>
+        public override byte[] GetBytes()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[]> self = this.GetBytes;
+                observer.Enter(typeof(global::CommonLang.IO.InputStream), self);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[]> inst = this.GetBytes01;
+            if ((inst != null))
+            {
+                return inst();
+            }
+            if (this.___callBase)
+            {
+                return base.GetBytes();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubInputStream, byte[]>(this, "GetBytes");
+        }
+
+        /// <summary>Sets the stub of InputStream.GetF32()</summary>
+        public override float GetF32()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> self = this.GetF32;
+                observer.Enter(typeof(global::CommonLang.IO.InputStream), self);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> inst = this.GetF3201;
+            if ((inst != null))
+            {
+                return inst();
+            }
+            if (this.___callBase)
+            {
+                return base.GetF32();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubInputStream, float>(this, "GetF32");
+        }
+
+        /// <summary>Sets the stub of InputStream.GetF64()</summary>
+        public override double GetF64()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> self = this.GetF64;
+                observer.Enter(typeof(global::CommonLang.IO.InputStream), self);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> inst = this.GetF6401;
+            if ((inst != null))
+            {
+                return inst();
+            }
+            if (this.___callBase)
+            {
+                return base.GetF64();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubInputStream, double>(this, "GetF64");
+        }
+
+        /// <summary>Sets the stub of InputStream.GetRawData(byte[], int, int)</summary>
+        public override void GetRawData(byte[] buff, int offset, int count)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<byte[], int, int> self = this.GetRawData;
+                observer.Enter(typeof(global::CommonLang.IO.InputStream), self, buff, offset, count);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<byte[], int, int> inst = this.GetRawDataByteArrayInt32Int32;
+            if ((inst != null))
+            {
+                inst(buff, offset, count);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.GetRawData(buff, offset, count);
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubInputStream>(this, "GetRawData");
+        }
+
+        /// <summary>Sets the stub of InputStream.GetS16()</summary>
+        public override short GetS16()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> self = this.GetS16;
+                observer.Enter(typeof(global::CommonLang.IO.InputStream), self);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<short> inst = this.GetS1601;
+            if ((inst != null))
+            {
+                return inst();
+            }
+            if (this.___callBase)
+            {
+                return base.GetS16();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubInputStream, short>(this, "GetS16");
+        }
+
+        /// <summary>Sets the stub of InputStream.GetS32()</summary>
+        public override int GetS32()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> self = this.GetS32;
+                observer.Enter(typeof(global::CommonLang.IO.InputStream), self);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> inst = this.GetS3201;
+            if ((inst != null))
+            {
+                return inst();
+            }
+            if (this.___callBase)
+            {
+                return base.GetS32();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubInputStream, int>(this, "GetS32");
+        }
+
+        /// <summary>Sets the stub of InputStream.GetS64()</summary>
+        public override long GetS64()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<long> self = this.GetS64;
+                observer.Enter(typeof(global::CommonLang.IO.InputStream), self);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<long> inst = this.GetS6401;
+            if ((inst != null))
+            {
+                return inst();
+            }
+            if (this.___callBase)
+            {
+                return base.GetS64();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubInputStream, long>(this, "GetS64");
+        }
+
+        /// <summary>Sets the stub of InputStream.GetS8()</summary>
+        public override sbyte GetS8()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<sbyte> self = this.GetS8;
+                observer.Enter(typeof(global::CommonLang.IO.InputStream), self);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<sbyte> inst = this.GetS801;
+            if ((inst != null))
+            {
+                return inst();
+            }
+            if (this.___callBase)
+            {
+                return base.GetS8();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubInputStream, sbyte>(this, "GetS8");
+        }
+
+        /// <summary>Sets the stub of InputStream.GetU16()</summary>
+        public override ushort GetU16()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ushort> self = this.GetU16;
+                observer.Enter(typeof(global::CommonLang.IO.InputStream), self);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ushort> inst = this.GetU1601;
+            if ((inst != null))
+            {
+                return inst();
+            }
+            if (this.___callBase)
+            {
+                return base.GetU16();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubInputStream, ushort>(this, "GetU16");
+        }
+
+        /// <summary>Sets the stub of InputStream.GetU32()</summary>
+        public override uint GetU32()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<uint> self = this.GetU32;
+                observer.Enter(typeof(global::CommonLang.IO.InputStream), self);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<uint> inst = this.GetU3201;
+            if ((inst != null))
+            {
+                return inst();
+            }
+            if (this.___callBase)
+            {
+                return base.GetU32();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubInputStream, uint>(this, "GetU32");
+        }
+
+        /// <summary>Sets the stub of InputStream.GetU64()</summary>
+        public override ulong GetU64()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ulong> self = this.GetU64;
+                observer.Enter(typeof(global::CommonLang.IO.InputStream), self);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ulong> inst = this.GetU6401;
+            if ((inst != null))
+            {
+                return inst();
+            }
+            if (this.___callBase)
+            {
+                return base.GetU64();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubInputStream, ulong>(this, "GetU64");
+        }
+
+        /// <summary>Sets the stub of InputStream.GetU8()</summary>
+        public override byte GetU8()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte> self = this.GetU8;
+                observer.Enter(typeof(global::CommonLang.IO.InputStream), self);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte> inst = this.GetU801;
+            if ((inst != null))
+            {
+                return inst();
+            }
+            if (this.___callBase)
+            {
+                return base.GetU8();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubInputStream, byte>(this, "GetU8");
+        }
+
+        /// <summary>Sets the stub of InputStream.GetUTF()</summary>
+        public override string GetUTF()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> self = this.GetUTF;
+                observer.Enter(typeof(global::CommonLang.IO.InputStream), self);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> inst = this.GetUTF01;
+            if ((inst != null))
+            {
+                return inst();
+            }
+            if (this.___callBase)
+            {
+                return base.GetUTF();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubInputStream, string>(this, "GetUTF");
+        }
+
+        /// <summary>Sets the stub of InputStream.GetUnicode()</summary>
+        public override char GetUnicode()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char> self = this.GetUnicode;
+                observer.Enter(typeof(global::CommonLang.IO.InputStream), self);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char> inst = this.GetUnicode01;
+            if ((inst != null))
+            {
+                return inst();
+            }
+            if (this.___callBase)
+            {
+                return base.GetUnicode();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubInputStream, char>(this, "GetUnicode");
+        }
     }
 }

@@ -155,6 +155,11 @@ namespace CommonLang.IO.Fakes
                 // throwing behavior would fail calls that were stubbed.
                 return;
             }
+            if (this.___callBase)
+            {
+                base.PutBool(value);
+                return;
+            }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubOutputStream>(this, "PutBool");
         }
         
@@ -162,7 +167,7 @@ namespace CommonLang.IO.Fakes
         public override void PutBytes(byte[] bytes)
         {
             // PutBytes keeps the PutBool order: observer first, then the delegate, then the
-            // behavior.
+            // base when CallBase is set, then the behavior.
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
@@ -176,6 +181,11 @@ namespace CommonLang.IO.Fakes
             {
                 inst(bytes);
                 // With no delegate set, the behavior is told "PutBytes", the bare member name.
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.PutBytes(bytes);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubOutputStream>(this, "PutBytes");
@@ -197,6 +207,11 @@ namespace CommonLang.IO.Fakes
                 inst(value);
                 return;
             }
+            if (this.___callBase)
+            {
+                base.PutF32(value);
+                return;
+            }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubOutputStream>(this, "PutF32");
         }
         
@@ -214,6 +229,11 @@ namespace CommonLang.IO.Fakes
             if ((inst != null))
             {
                 inst(value);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.PutF64(value);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubOutputStream>(this, "PutF64");
@@ -238,6 +258,11 @@ namespace CommonLang.IO.Fakes
                 inst(bytes, offset, count);
                 return;
             }
+            if (this.___callBase)
+            {
+                base.PutRawData(bytes, offset, count);
+                return;
+            }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubOutputStream>(this, "PutRawData");
         }
         
@@ -254,6 +279,11 @@ namespace CommonLang.IO.Fakes
             if ((inst != null))
             {
                 inst(value);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.PutS16(value);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubOutputStream>(this, "PutS16");
@@ -276,6 +306,11 @@ namespace CommonLang.IO.Fakes
                 inst(value);
                 return;
             }
+            if (this.___callBase)
+            {
+                base.PutS32(value);
+                return;
+            }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubOutputStream>(this, "PutS32");
         }
         
@@ -292,6 +327,11 @@ namespace CommonLang.IO.Fakes
             if ((inst != null))
             {
                 inst(value);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.PutS64(value);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubOutputStream>(this, "PutS64");
@@ -313,6 +353,11 @@ namespace CommonLang.IO.Fakes
                 inst(value);
                 return;
             }
+            if (this.___callBase)
+            {
+                base.PutS8(value);
+                return;
+            }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubOutputStream>(this, "PutS8");
         }
         
@@ -329,6 +374,11 @@ namespace CommonLang.IO.Fakes
             if ((inst != null))
             {
                 inst(value);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.PutU16(value);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubOutputStream>(this, "PutU16");
@@ -351,6 +401,11 @@ namespace CommonLang.IO.Fakes
                 inst(value);
                 return;
             }
+            if (this.___callBase)
+            {
+                base.PutU32(value);
+                return;
+            }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubOutputStream>(this, "PutU32");
         }
         
@@ -367,6 +422,11 @@ namespace CommonLang.IO.Fakes
             if ((inst != null))
             {
                 inst(value);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.PutU64(value);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubOutputStream>(this, "PutU64");
@@ -388,6 +448,11 @@ namespace CommonLang.IO.Fakes
                 inst(value);
                 return;
             }
+            if (this.___callBase)
+            {
+                base.PutU8(value);
+                return;
+            }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubOutputStream>(this, "PutU8");
         }
         
@@ -407,6 +472,11 @@ namespace CommonLang.IO.Fakes
                 inst(str);
                 return;
             }
+            if (this.___callBase)
+            {
+                base.PutUTF(str);
+                return;
+            }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubOutputStream>(this, "PutUTF");
         }
         
@@ -423,6 +493,11 @@ namespace CommonLang.IO.Fakes
             if ((inst != null))
             {
                 inst(value);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.PutUnicode(value);
                 return;
             }
             ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubOutputStream>(this, "PutUnicode");

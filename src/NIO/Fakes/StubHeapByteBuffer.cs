@@ -131,6 +131,342 @@ namespace CommonLang.NIO.Fakes
             return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<HeapByteBuffer, string>(this, "ToString");
         }
 
+        /// <summary>Sets the stub of HeapByteBuffer.Array()</summary>
+        public override global::System.Array Array()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Array> self = this.Array;
+                observer.Enter(typeof(global::CommonLang.NIO.ByteBuffer), self);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Array> inst = this.Array01;
+            if ((inst != null))
+            {
+                return inst();
+            }
+            if (this.___callBase)
+            {
+                return base.Array();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubHeapByteBuffer, global::System.Array>(this, "Array");
+        }
+
+        /// <summary>Sets the stub of HeapByteBuffer.ArrayOffset()</summary>
+        public override int ArrayOffset()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> self = this.ArrayOffset;
+                observer.Enter(typeof(global::CommonLang.NIO.ByteBuffer), self);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> inst = this.ArrayOffset01;
+            if ((inst != null))
+            {
+                return inst();
+            }
+            if (this.___callBase)
+            {
+                return base.ArrayOffset();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubHeapByteBuffer, int>(this, "ArrayOffset");
+        }
+
+        /// <summary>Sets the stub of HeapByteBuffer.Compact()</summary>
+        public override global::CommonLang.NIO.ByteBuffer Compact()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::CommonLang.NIO.ByteBuffer> self = this.Compact;
+                observer.Enter(typeof(global::CommonLang.NIO.ByteBuffer), self);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::CommonLang.NIO.ByteBuffer> inst = this.Compact01;
+            if ((inst != null))
+            {
+                return inst();
+            }
+            if (this.___callBase)
+            {
+                return base.Compact();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubHeapByteBuffer, global::CommonLang.NIO.ByteBuffer>(this, "Compact");
+        }
+
+        /// <summary>Sets the stub of HeapByteBuffer.Duplicate()</summary>
+        public override global::CommonLang.NIO.ByteBuffer Duplicate()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::CommonLang.NIO.ByteBuffer> self = this.Duplicate;
+                observer.Enter(typeof(global::CommonLang.NIO.ByteBuffer), self);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::CommonLang.NIO.ByteBuffer> inst = this.Duplicate01;
+            if ((inst != null))
+            {
+                return inst();
+            }
+            if (this.___callBase)
+            {
+                return base.Duplicate();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubHeapByteBuffer, global::CommonLang.NIO.ByteBuffer>(this, "Duplicate");
+        }
+
+        /// <summary>Sets the stub of HeapByteBuffer.Get()</summary>
+        public override byte Get()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte> self = this.Get;
+                observer.Enter(typeof(global::CommonLang.NIO.ByteBuffer), self);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte> inst = this.Get01;
+            if ((inst != null))
+            {
+                return inst();
+            }
+            if (this.___callBase)
+            {
+                return base.Get();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubHeapByteBuffer, byte>(this, "Get");
+        }
+
+        /// <summary>Sets the stub of HeapByteBuffer.Get(byte[])</summary>
+        public override global::CommonLang.NIO.ByteBuffer Get(byte[] dst)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], global::CommonLang.NIO.ByteBuffer> self = this.Get;
+                observer.Enter(typeof(global::CommonLang.NIO.ByteBuffer), self, dst);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], global::CommonLang.NIO.ByteBuffer> inst = this.GetByteArray;
+            if ((inst != null))
+            {
+                return inst(dst);
+            }
+            if (this.___callBase)
+            {
+                return base.Get(dst);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubHeapByteBuffer, global::CommonLang.NIO.ByteBuffer>(this, "Get");
+        }
+
+        /// <summary>Sets the stub of HeapByteBuffer.Get(byte[], int, int)</summary>
+        public override global::CommonLang.NIO.ByteBuffer Get(byte[] dst, int offset, int length)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int, global::CommonLang.NIO.ByteBuffer> self = this.Get;
+                observer.Enter(typeof(global::CommonLang.NIO.ByteBuffer), self, dst, offset, length);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int, global::CommonLang.NIO.ByteBuffer> inst = this.GetByteArrayInt32Int32;
+            if ((inst != null))
+            {
+                return inst(dst, offset, length);
+            }
+            if (this.___callBase)
+            {
+                return base.Get(dst, offset, length);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubHeapByteBuffer, global::CommonLang.NIO.ByteBuffer>(this, "Get");
+        }
+
+        /// <summary>Sets the stub of HeapByteBuffer.Get(int)</summary>
+        public override byte Get(int i)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte> self = this.Get;
+                observer.Enter(typeof(global::CommonLang.NIO.ByteBuffer), self, i);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte> inst = this.GetInt32;
+            if ((inst != null))
+            {
+                return inst(i);
+            }
+            if (this.___callBase)
+            {
+                return base.Get(i);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubHeapByteBuffer, byte>(this, "Get");
+        }
+
+        /// <summary>Sets the stub of HeapByteBuffer.HasArray()</summary>
+        public override bool HasArray()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> self = this.HasArray;
+                observer.Enter(typeof(global::CommonLang.NIO.ByteBuffer), self);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inst = this.HasArray01;
+            if ((inst != null))
+            {
+                return inst();
+            }
+            if (this.___callBase)
+            {
+                return base.HasArray();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubHeapByteBuffer, bool>(this, "HasArray");
+        }
+
+        /// <summary>Sets the stub of HeapByteBuffer.IsReadOnly()</summary>
+        public override bool IsReadOnly()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> self = this.IsReadOnly;
+                observer.Enter(typeof(global::CommonLang.NIO.ByteBuffer), self);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> inst = this.IsReadOnly01;
+            if ((inst != null))
+            {
+                return inst();
+            }
+            if (this.___callBase)
+            {
+                return base.IsReadOnly();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubHeapByteBuffer, bool>(this, "IsReadOnly");
+        }
+
+        /// <summary>Sets the stub of HeapByteBuffer.Put(byte)</summary>
+        public override global::CommonLang.NIO.ByteBuffer Put(byte x)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte, global::CommonLang.NIO.ByteBuffer> self = this.Put;
+                observer.Enter(typeof(global::CommonLang.NIO.ByteBuffer), self, x);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte, global::CommonLang.NIO.ByteBuffer> inst = this.PutByte;
+            if ((inst != null))
+            {
+                return inst(x);
+            }
+            if (this.___callBase)
+            {
+                return base.Put(x);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubHeapByteBuffer, global::CommonLang.NIO.ByteBuffer>(this, "Put");
+        }
+
+        /// <summary>Sets the stub of HeapByteBuffer.Put(byte[])</summary>
+        public override global::CommonLang.NIO.ByteBuffer Put(byte[] src)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], global::CommonLang.NIO.ByteBuffer> self = this.Put;
+                observer.Enter(typeof(global::CommonLang.NIO.ByteBuffer), self, src);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], global::CommonLang.NIO.ByteBuffer> inst = this.PutByteArray;
+            if ((inst != null))
+            {
+                return inst(src);
+            }
+            if (this.___callBase)
+            {
+                return base.Put(src);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubHeapByteBuffer, global::CommonLang.NIO.ByteBuffer>(this, "Put");
+        }
+
+        /// <summary>Sets the stub of HeapByteBuffer.Put(byte[], int, int)</summary>
+        public override global::CommonLang.NIO.ByteBuffer Put(byte[] src, int offset, int length)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int, global::CommonLang.NIO.ByteBuffer> self = this.Put;
+                observer.Enter(typeof(global::CommonLang.NIO.ByteBuffer), self, src, offset, length);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<byte[], int, int, global::CommonLang.NIO.ByteBuffer> inst = this.PutByteArrayInt32Int32;
+            if ((inst != null))
+            {
+                return inst(src, offset, length);
+            }
+            if (this.___callBase)
+            {
+                return base.Put(src, offset, length);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubHeapByteBuffer, global::CommonLang.NIO.ByteBuffer>(this, "Put");
+        }
+
+        /// <summary>Sets the stub of HeapByteBuffer.Put(global::CommonLang.NIO.ByteBuffer)</summary>
+        public override global::CommonLang.NIO.ByteBuffer Put(global::CommonLang.NIO.ByteBuffer src)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::CommonLang.NIO.ByteBuffer, global::CommonLang.NIO.ByteBuffer> self = this.Put;
+                observer.Enter(typeof(global::CommonLang.NIO.ByteBuffer), self, src);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::CommonLang.NIO.ByteBuffer, global::CommonLang.NIO.ByteBuffer> inst = this.PutByteBuffer;
+            if ((inst != null))
+            {
+                return inst(src);
+            }
+            if (this.___callBase)
+            {
+                return base.Put(src);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubHeapByteBuffer, global::CommonLang.NIO.ByteBuffer>(this, "Put");
+        }
+
+        /// <summary>Sets the stub of HeapByteBuffer.Put(int, byte)</summary>
+        public override global::CommonLang.NIO.ByteBuffer Put(int i, byte x)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte, global::CommonLang.NIO.ByteBuffer> self = this.Put;
+                observer.Enter(typeof(global::CommonLang.NIO.ByteBuffer), self, i, x);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, byte, global::CommonLang.NIO.ByteBuffer> inst = this.PutInt32Byte;
+            if ((inst != null))
+            {
+                return inst(i, x);
+            }
+            if (this.___callBase)
+            {
+                return base.Put(i, x);
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubHeapByteBuffer, global::CommonLang.NIO.ByteBuffer>(this, "Put");
+        }
+
+        /// <summary>Sets the stub of HeapByteBuffer.Slice()</summary>
+        public override global::CommonLang.NIO.ByteBuffer Slice()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::CommonLang.NIO.ByteBuffer> self = this.Slice;
+                observer.Enter(typeof(global::CommonLang.NIO.ByteBuffer), self);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::CommonLang.NIO.ByteBuffer> inst = this.Slice01;
+            if ((inst != null))
+            {
+                return inst();
+            }
+            if (this.___callBase)
+            {
+                return base.Slice();
+            }
+            return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubHeapByteBuffer, global::CommonLang.NIO.ByteBuffer>(this, "Slice");
+        }
+
         /// <summary>存根方法 Array()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Array> Array01;
 
