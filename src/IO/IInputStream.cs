@@ -196,30 +196,34 @@ namespace CommonLang.IO
             return GetData(out type);
         }
 
+        /// <summary>How GetData reads the value after each DataType tag.</summary>
+        private static readonly Dictionary<DataType, Func<IInputStream, object>> DataReaders = new Dictionary<DataType, Func<IInputStream, object>>
+        {
+            { DataType.Null, s => null },
+            { DataType.Bool, s => s.GetBool() },
+            { DataType.S8, s => s.GetS8() },
+            { DataType.U8, s => s.GetU8() },
+            { DataType.S16, s => s.GetS16() },
+            { DataType.U16, s => s.GetU16() },
+            { DataType.S32, s => s.GetS32() },
+            { DataType.U32, s => s.GetU32() },
+            { DataType.S64, s => s.GetS64() },
+            { DataType.U64, s => s.GetU64() },
+            { DataType.F32, s => s.GetF32() },
+            { DataType.F64, s => s.GetF64() },
+            { DataType.Unicode, s => s.GetUnicode() },
+            { DataType.UTF, s => s.GetUTF() },
+            { DataType.Bytes, s => s.GetBytes() },
+            { DataType.Ext, s => s.GetExtAny() },
+        };
+
         /// <summary>Reads a DataType tag and the value it announces.</summary>
         public object GetData(out DataType type)
         {
             type = (DataType)GetU8();
-            switch (type)
-            {
-                case DataType.Null: return null;
-                case DataType.Bool: return GetBool();
-                case DataType.S8: return GetS8();
-                case DataType.U8: return GetU8();
-                case DataType.S16: return GetS16();
-                case DataType.U16: return GetU16();
-                case DataType.S32: return GetS32();
-                case DataType.U32: return GetU32();
-                case DataType.S64: return GetS64();
-                case DataType.U64: return GetU64();
-                case DataType.F32: return GetF32();
-                case DataType.F64: return GetF64();
-                case DataType.Unicode: return GetUnicode();
-                case DataType.UTF: return GetUTF();
-                case DataType.Bytes: return GetBytes();
-                case DataType.Ext: return GetExtAny();
-                default: throw new InvalidDataException("Unknown data type " + (int)type);
-            }
+            Func<IInputStream, object> read;
+            if (!DataReaders.TryGetValue(type, out read)) throw new InvalidDataException("Unknown data type " + (int)type);
+            return read(this);
         }
 
         //---------------------------------------------------------------- xml

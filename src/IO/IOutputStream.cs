@@ -127,10 +127,32 @@ namespace CommonLang.IO
 
         //---------------------------------------------------------------- dynamic data
 
+        /// <summary>The DataType written for each type PutData accepts.</summary>
+        private static readonly Dictionary<Type, DataType> DataTypes = new Dictionary<Type, DataType>
+        {
+            { typeof(bool), DataType.Bool },
+            { typeof(sbyte), DataType.S8 },
+            { typeof(byte), DataType.U8 },
+            { typeof(short), DataType.S16 },
+            { typeof(ushort), DataType.U16 },
+            { typeof(int), DataType.S32 },
+            { typeof(uint), DataType.U32 },
+            { typeof(long), DataType.S64 },
+            { typeof(ulong), DataType.U64 },
+            { typeof(float), DataType.F32 },
+            { typeof(double), DataType.F64 },
+            { typeof(char), DataType.Unicode },
+            { typeof(string), DataType.UTF },
+            { typeof(byte[]), DataType.Bytes },
+        };
+
         /// <summary>Writes a DataType tag and the value; refuses types it has no tag for.</summary>
         public void PutData(object data)
         {
-            DataType type = TypeOf(data);
+            DataType type;
+            if (data == null) type = DataType.Null;
+            else if (data is IExternalizable) type = DataType.Ext;
+            else if (!DataTypes.TryGetValue(data.GetType(), out type)) throw new ArgumentException("No DataType for " + data.GetType());
             PutU8((byte)type);
             switch (type)
             {
@@ -150,30 +172,6 @@ namespace CommonLang.IO
                 case DataType.UTF: PutUTF((string)data); break;
                 case DataType.Bytes: PutBytes((byte[])data); break;
                 case DataType.Ext: PutExt((IExternalizable)data); break;
-            }
-        }
-
-        private static DataType TypeOf(object data)
-        {
-            switch (data)
-            {
-                case null: return DataType.Null;
-                case bool _: return DataType.Bool;
-                case sbyte _: return DataType.S8;
-                case byte _: return DataType.U8;
-                case short _: return DataType.S16;
-                case ushort _: return DataType.U16;
-                case int _: return DataType.S32;
-                case uint _: return DataType.U32;
-                case long _: return DataType.S64;
-                case ulong _: return DataType.U64;
-                case float _: return DataType.F32;
-                case double _: return DataType.F64;
-                case char _: return DataType.Unicode;
-                case string _: return DataType.UTF;
-                case byte[] _: return DataType.Bytes;
-                case IExternalizable _: return DataType.Ext;
-                default: throw new ArgumentException("No DataType for " + data.GetType());
             }
         }
 
