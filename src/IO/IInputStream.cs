@@ -96,6 +96,11 @@ namespace CommonLang.IO
             return ret;
         }
 
+        public HashMap<K, V> GetMap<K, V>(GetData<K> getKey, GetData<V> getValue)
+        {
+            return GetGenericMap<HashMap<K, V>, K, V>(getKey, getValue);
+        }
+
         public string[] GetUTFArray()
         {
             return GetArray<string>(s => s.GetUTF());

@@ -116,7 +116,7 @@ namespace CommonLang.Fakes.Tests
                 Assert.Equal(-65, i.GetVS32()); Assert.Equal(long.MinValue, i.GetVS64()); Assert.Equal(uint.MaxValue, i.GetVU32()); Assert.Equal(ulong.MaxValue, i.GetVU64());
                 Assert.Equal(Color.Blue, i.GetEnum8<Color>()); Assert.Equal(Color.Red, i.GetEnum32<Color>());
                 Assert.Equal(new[] { 1, -1 }, i.GetArray(s => s.GetS32())); Assert.Null(i.GetArray(s => s.GetS32()));
-                Assert.Equal(5, i.GetGenericMap<Dictionary<string, int>, string, int>(s => s.GetUTF(), s => s.GetS32())["k"]);
+                Assert.Equal(5, i.GetMap(s => s.GetUTF(), s => s.GetS32())["k"]);
                 Assert.Equal(new List<string> { "p", null }, i.GetUTFList());
                 Item item = i.GetExt<Item>();
                 Assert.Equal((4, "n"), (item.Id, item.Name)); Assert.Null(i.GetExtAny());
