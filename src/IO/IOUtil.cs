@@ -88,7 +88,7 @@ namespace CommonLang.IO
                 if (n <= 0) throw new EndOfStreamException();
                 output.Write(buff, 0, n);
                 length -= n;
-                if (isContinue != null && !isContinue(n)) return length == 0;
+                if (isContinue != null && !isContinue(n)) return false;
             }
             return true;
         }
