@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 namespace CommonLang.XCSV.Fakes
 {
     /// <summary>
