@@ -7,7 +7,7 @@ namespace CommonLang.Property.Modeling.Fakes
 	[global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::CommonLang.Property.Modeling.UmlValueNode))]
 	[global::System.Diagnostics.DebuggerDisplayAttribute("Stub of UmlValueNode")]
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-	public class StubUmlValueNode : global::CommonLang.Property.Modeling.UmlValueNode, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::CommonLang.Property.Modeling.UmlValueNode>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub
+	public class StubUmlValueNode : global::CommonLang.Property.Modeling.UmlValueNode, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::CommonLang.Property.Modeling.UmlValueNode>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::System.IComparable<global::CommonLang.Property.Modeling.UmlNode>
 	{
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::CommonLang.Property.Modeling.UmlNode, int> CompareToUmlNode;
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action GenChilds01;
@@ -36,6 +36,14 @@ namespace CommonLang.Property.Modeling.Fakes
 			{
 				this.___callBase = value;
 			}
+		}
+		int global::System.IComparable<global::CommonLang.Property.Modeling.UmlNode>.CompareTo(global::CommonLang.Property.Modeling.UmlNode other)
+		{
+			// Delegate first, then the real UmlNode.CompareTo when CallBase, then the behavior.
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::CommonLang.Property.Modeling.UmlNode, int> compareTo = this.CompareToUmlNode;
+			if ((compareTo != null))
+				return compareTo(other);
+			return this.CallBase ? base.CompareTo(other) : this.InstanceBehavior.Result<StubUmlValueNode, int>(this, "System.IComparable<UmlNode>.CompareTo");
 		}
 		protected override void GenChilds()
 		{
