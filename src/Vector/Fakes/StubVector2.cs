@@ -17,13 +17,11 @@ namespace CommonLang.Vector.Fakes
         /// <summary>
         ///GetHashCode 的存根(重写 Vector2 中的方法)
         ///</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("StyleCop.CSharp.DocumentationRules", "SA1600:ElementsMustBeDocumented", Justification = "Disable just for this file.")]
         public FakesDelegates.Func<int> GetHashCode01;
         /// <summary>
         ///ToString 的存根(重写 Vector2 中的方法)
         ///</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("StyleCop.CSharp.DocumentationRules", "SA1600:ElementsMustBeDocumented", Justification = "Disable just for this file.")]
         public FakesDelegates.Func<string> ToString01;
         #endregion

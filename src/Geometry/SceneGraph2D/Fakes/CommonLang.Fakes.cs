@@ -483,6 +483,68 @@ namespace CommonLang.Geometry.SceneGraph2D.Fakes
             // are set.
             this.InitializeStub();
         }
+
+        /// <summary>Sets the stub of DisplayNode.Dispose(Boolean disposing)</summary>
+        protected override void Dispose(bool disposing)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) observer.Enter(typeof(DisplayNode), ((Delegate)((FakesDelegates.Action<bool>)this.Dispose)), disposing);
+            if ((this.DisposeBoolean != null)) this.DisposeBoolean(disposing);
+            else if (this.___callBase) base.Dispose(disposing);
+            else ((IStub)(this)).InstanceBehavior.VoidResult<StubDisplayRoot>(this, "Dispose");
+        }
+        
+        /// <summary>Sets the stub of DisplayNode.HitTest(Vector2 point)</summary>
+        public override global::CommonLang.Geometry.SceneGraph2D.DisplayNode HitTest(global::CommonLang.Geometry.Vector2 point)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) observer.Enter(typeof(DisplayNode), ((Delegate)((FakesDelegates.Func<global::CommonLang.Geometry.Vector2, global::CommonLang.Geometry.SceneGraph2D.DisplayNode>)this.HitTest)), point);
+            if ((this.HitTestVector2 != null)) return this.HitTestVector2(point);
+            if (this.___callBase) return base.HitTest(point);
+            return ((IStub)(this)).InstanceBehavior.Result<StubDisplayRoot, global::CommonLang.Geometry.SceneGraph2D.DisplayNode>(this, "HitTest");
+        }
+        
+        /// <summary>Sets the stub of DisplayNode.OnDrawAfter(IGraphics g)</summary>
+        protected override void OnDrawAfter(global::CommonLang.Geometry.SceneGraph2D.IGraphics g)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) observer.Enter(typeof(DisplayNode), ((Delegate)((FakesDelegates.Action<global::CommonLang.Geometry.SceneGraph2D.IGraphics>)this.OnDrawAfter)), g);
+            if ((this.OnDrawAfterIGraphics != null)) this.OnDrawAfterIGraphics(g);
+            else if (this.___callBase) base.OnDrawAfter(g);
+            else ((IStub)(this)).InstanceBehavior.VoidResult<StubDisplayRoot>(this, "OnDrawAfter");
+        }
+        
+        /// <summary>Sets the stub of DisplayNode.OnDrawBegin(IGraphics g)</summary>
+        protected override void OnDrawBegin(global::CommonLang.Geometry.SceneGraph2D.IGraphics g)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) observer.Enter(typeof(DisplayNode), ((Delegate)((FakesDelegates.Action<global::CommonLang.Geometry.SceneGraph2D.IGraphics>)this.OnDrawBegin)), g);
+            if ((this.OnDrawBeginIGraphics != null)) this.OnDrawBeginIGraphics(g);
+            else if (this.___callBase) base.OnDrawBegin(g);
+            else ((IStub)(this)).InstanceBehavior.VoidResult<StubDisplayRoot>(this, "OnDrawBegin");
+        }
+        
+        /// <summary>Sets the stub of DisplayNode.OnHitTest(Vector2&amp; localPoint)</summary>
+        protected override bool OnHitTest(ref global::CommonLang.Geometry.Vector2 localPoint)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) observer.Enter(typeof(DisplayNode), ((Delegate)((FakesDelegates.RefFunc<global::CommonLang.Geometry.Vector2, bool>)this.OnHitTest)), localPoint);
+            if ((this.OnHitTestVector2Ref != null)) return this.OnHitTestVector2Ref(ref localPoint);
+            if (this.___callBase) return base.OnHitTest(ref localPoint);
+            IStubBehavior stub_behavior = ((IStub)(this)).InstanceBehavior;
+            stub_behavior.ValueAtEnterAndReturn<StubDisplayRoot, global::CommonLang.Geometry.Vector2>(this, "OnHitTest.localPoint", ref localPoint);
+            return stub_behavior.Result<StubDisplayRoot, bool>(this, "OnHitTest");
+        }
+        
+        /// <summary>Sets the stub of DisplayNode.Visit(IGraphics g)</summary>
+        public override void Visit(global::CommonLang.Geometry.SceneGraph2D.IGraphics g)
+        {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) observer.Enter(typeof(DisplayNode), ((Delegate)((FakesDelegates.Action<global::CommonLang.Geometry.SceneGraph2D.IGraphics>)this.Visit)), g);
+            if ((this.VisitIGraphics != null)) this.VisitIGraphics(g);
+            else if (this.___callBase) base.Visit(g);
+            else ((IStub)(this)).InstanceBehavior.VoidResult<StubDisplayRoot>(this, "Visit");
+        }
         
         /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
         public bool CallBase

@@ -1,0 +1,7 @@
+namespace CommonLang.Vector
+{
+    /// <summary>Marks a 2D shape.</summary>
+    public interface IShape
+    {
+    }
+}
