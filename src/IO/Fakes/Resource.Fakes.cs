@@ -137,12 +137,12 @@ namespace CommonLang.IO.Fakes {
         /// 此方法的填充程序后，将在 SetLoader调用
         /// </summary>
         [SuppressMessage("Microsoft.Design", "CA1044:PropertiesShouldNotBeWriteOnly", Justification = "Shims.")]
-        public static FakesDelegates.Action<CommonLang.IResourceLoader> SetLoaderIResourceLoader {
+        public static FakesDelegates.Action<CommonLang.IO.IResourceLoader> SetLoaderIResourceLoader {
             [ShimMethod("SetLoader", 24)]
             set {
                 // The real SetLoader does not run, so the loader passed in is not installed unless
                 // the delegate installs it.
-                ShimRuntime.SetShimPublicStatic(value, typeof(Resource), "SetLoader", typeof(void), new Type[] {typeof(CommonLang.IResourceLoader)});
+                ShimRuntime.SetShimPublicStatic(value, typeof(Resource), "SetLoader", typeof(void), new Type[] {typeof(CommonLang.IO.IResourceLoader)});
             }
         }
 

@@ -99,13 +99,11 @@ namespace CommonLang.Protocol.Fakes
         /// <summary>
         ///MessageID 的存根
         ///</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("StyleCop.CSharp.DocumentationRules", "SA1600:ElementsMustBeDocumented", Justification = "Disable just for this file.")]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> MessageIDGet;
         /// <summary>
         ///MessageID 的存根
         ///</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("StyleCop.CSharp.DocumentationRules", "SA1600:ElementsMustBeDocumented", Justification = "Disable just for this file.")]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> MessageIDSetInt32;
 
@@ -139,7 +137,6 @@ namespace CommonLang.Protocol.Fakes
         /// <summary>
         ///ReadExternal 的存根
         ///</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("StyleCop.CSharp.DocumentationRules", "SA1600:ElementsMustBeDocumented", Justification = "Disable just for this member.")]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CommonLang.IO.IInputStream> ReadExternalIInputStream;
 
@@ -171,7 +168,6 @@ namespace CommonLang.Protocol.Fakes
         /// <summary>
         ///WriteExternal 的存根
         ///</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("StyleCop.CSharp.DocumentationRules", "SA1600:ElementsMustBeDocumented", Justification = "Disable just for this member.")]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CommonLang.IO.IOutputStream> WriteExternalIOutputStream;
     }

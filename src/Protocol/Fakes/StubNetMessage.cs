@@ -94,7 +94,6 @@ namespace CommonLang.Protocol.Fakes
         /// <summary>
         ///ReadExternal 的存根
         ///</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("StyleCop.CSharp.DocumentationRules", "SA1600:ElementsMustBeDocumented", Justification = "Disable just for this member.")]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CommonLang.IO.IInputStream> ReadExternalIInputStream;
 
@@ -125,7 +124,6 @@ namespace CommonLang.Protocol.Fakes
         /// <summary>
         ///WriteExternal 的存根
         ///</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("StyleCop.CSharp.DocumentationRules", "SA1600:ElementsMustBeDocumented", Justification = "Disable just for this member.")]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CommonLang.IO.IOutputStream> WriteExternalIOutputStream;
     }
