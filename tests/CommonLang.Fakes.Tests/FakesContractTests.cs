@@ -87,17 +87,15 @@ namespace CommonLang.Fakes.Tests
         /// <summary>Type arguments that the parameters' constraints accept, found by trying likely ones in turn.</summary>
         private static Type[] Arguments(Type[] parameters, Func<Type[], object> close)
         {
-            Type[] likely = { typeof(object), typeof(int), typeof(string), typeof(List<object>), typeof(List<int>), typeof(Dictionary<object, object>) };
-            Type[][] candidates = parameters.Select(p => p.GetGenericParameterConstraints().Where(c => !c.ContainsGenericParameters)
-                .SelectMany(c => new[] { c }.Concat(c.Assembly.GetTypes().Where(t => c.IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters && t.GetConstructor(Type.EmptyTypes) != null).Take(1)))
-                .Concat(likely).Distinct().ToArray()).ToArray();
             var chosen = new Type[parameters.Length];
-            return Search(candidates, chosen, 0, close) ? chosen : parameters.Select(p => typeof(object)).ToArray();
+            // Parameters whose constraints name no other parameter are chosen first.
+            int[] order = Enumerable.Range(0, parameters.Length).OrderBy(i => parameters[i].GetGenericParameterConstraints().Any(c => c.ContainsGenericParameters)).ToArray();
+            return Search(parameters, order, chosen, 0, close) ? chosen : parameters.Select(p => typeof(object)).ToArray();
         }
 
-        private static bool Search(Type[][] candidates, Type[] chosen, int index, Func<Type[], object> close)
+        private static bool Search(Type[] parameters, int[] order, Type[] chosen, int index, Func<Type[], object> close)
         {
-            if (index == chosen.Length)
+            if (index == order.Length)
             {
                 try
                 {
@@ -109,15 +107,46 @@ namespace CommonLang.Fakes.Tests
                     return false;
                 }
             }
-            foreach (Type candidate in candidates[index])
+            foreach (Type candidate in Candidates(parameters, parameters[order[index]], chosen))
             {
-                chosen[index] = candidate;
-                if (Search(candidates, chosen, index + 1, close))
+                chosen[order[index]] = candidate;
+                if (Search(parameters, order, chosen, index + 1, close))
                 {
                     return true;
                 }
             }
+            chosen[order[index]] = null;
             return false;
+        }
+
+        private static IEnumerable<Type> Candidates(Type[] parameters, Type parameter, Type[] chosen)
+        {
+            var candidates = new List<Type>();
+            foreach (Type constraint in parameter.GetGenericParameterConstraints())
+            {
+                Type c = constraint;
+                if (c.ContainsGenericParameters)
+                {
+                    Type[] args = c.GetGenericArguments().Select(a => a.IsGenericParameter ? chosen[Array.IndexOf(parameters, a)] : a).ToArray();
+                    if (args.Contains(null))
+                    {
+                        continue;
+                    }
+                    c = c.GetGenericTypeDefinition().MakeGenericType(args);
+                }
+                candidates.Add(c);
+                if (c.IsGenericType && c.GetGenericTypeDefinition() == typeof(IDictionary<,>))
+                {
+                    candidates.Add(typeof(Dictionary<,>).MakeGenericType(c.GetGenericArguments()));
+                }
+                else if (c.IsGenericType && c.IsInterface && c.GetGenericArguments().Length == 1)
+                {
+                    candidates.Add(typeof(List<>).MakeGenericType(c.GetGenericArguments()));
+                }
+                candidates.AddRange(c.Assembly.GetTypes().Concat(typeof(FakesContractTests).Assembly.GetTypes()).Concat(typeof(Microsoft.QualityTools.Testing.Fakes.Delegates.CommonLangDelegates).Assembly.GetTypes())
+                    .Where(t => c.IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters && t.GetConstructor(Type.EmptyTypes) != null).Take(1));
+            }
+            return candidates.Concat(new[] { typeof(object), typeof(int), typeof(string) }).Distinct();
         }
 
         private static Delegate Fake(Type delegateType)
