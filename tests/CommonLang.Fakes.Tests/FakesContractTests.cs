@@ -22,7 +22,7 @@ namespace CommonLang.Fakes.Tests
             foreach (Type shim in fakes.GetTypes().Where(t => typeof(ShimBase).IsAssignableFrom(t) && !t.IsAbstract))
             {
                 Type closed = Close(shim);
-                foreach (Type type in new[] { closed }.Concat(closed.GetNestedTypes().Select(n => Close(n.IsGenericTypeDefinition ? n.MakeGenericType(closed.GetGenericArguments()) : n))))
+                foreach (Type type in new[] { closed }.Concat(closed.GetNestedTypes().Select(n => Close(n.IsGenericTypeDefinition ? CloseNested(n, closed) : n))))
                 {
                     object instance = null;
                     foreach (PropertyInfo property in type.GetProperties(BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly))
@@ -47,7 +47,7 @@ namespace CommonLang.Fakes.Tests
                     {
                         Try(failures, type.Name + "." + method.Name, () =>
                         {
-                            MethodInfo closedMethod = method.MakeGenericMethod(method.GetGenericArguments().Select(Argument).ToArray());
+                            MethodInfo closedMethod = method.MakeGenericMethod(Arguments(method.GetGenericArguments(), method.MakeGenericMethod));
                             closedMethod.Invoke(null, new object[] { Fake(closedMethod.GetParameters()[0].ParameterType) });
                         });
                     }
@@ -72,19 +72,81 @@ namespace CommonLang.Fakes.Tests
             }
         }
 
-        private static Type Close(Type type)
+        private static Type CloseNested(Type nested, Type outer)
         {
-            return type.IsGenericTypeDefinition ? type.MakeGenericType(type.GetGenericArguments().Select(Argument).ToArray()) : type;
+            Type[] outerArguments = outer.GetGenericArguments();
+            Type[] own = nested.GetGenericArguments().Skip(outerArguments.Length).ToArray();
+            return nested.MakeGenericType(outerArguments.Concat(Arguments(own, a => nested.MakeGenericType(outerArguments.Concat(a).ToArray()))).ToArray());
         }
 
-        private static Type Argument(Type parameter)
+        private static Type Close(Type type)
         {
-            Type constraint = parameter.GetGenericParameterConstraints().FirstOrDefault(c => !c.ContainsGenericParameters);
-            if (constraint != null && constraint != typeof(ValueType))
+            return type.IsGenericTypeDefinition ? type.MakeGenericType(Arguments(type.GetGenericArguments(), type.MakeGenericType)) : type;
+        }
+
+        /// <summary>Type arguments that the parameters' constraints accept, found by trying likely ones in turn.</summary>
+        private static Type[] Arguments(Type[] parameters, Func<Type[], object> close)
+        {
+            var chosen = new Type[parameters.Length];
+            // Parameters whose constraints name no other parameter are chosen first.
+            int[] order = Enumerable.Range(0, parameters.Length).OrderBy(i => parameters[i].GetGenericParameterConstraints().Any(c => c.ContainsGenericParameters)).ToArray();
+            return Search(parameters, order, chosen, 0, close) ? chosen : parameters.Select(p => typeof(object)).ToArray();
+        }
+
+        private static bool Search(Type[] parameters, int[] order, Type[] chosen, int index, Func<Type[], object> close)
+        {
+            if (index == order.Length)
             {
-                return constraint;
+                try
+                {
+                    close(chosen);
+                    return true;
+                }
+                catch (ArgumentException)
+                {
+                    return false;
+                }
             }
-            return (parameter.GenericParameterAttributes & GenericParameterAttributes.NotNullableValueTypeConstraint) != 0 ? typeof(int) : typeof(object);
+            foreach (Type candidate in Candidates(parameters, parameters[order[index]], chosen))
+            {
+                chosen[order[index]] = candidate;
+                if (Search(parameters, order, chosen, index + 1, close))
+                {
+                    return true;
+                }
+            }
+            chosen[order[index]] = null;
+            return false;
+        }
+
+        private static IEnumerable<Type> Candidates(Type[] parameters, Type parameter, Type[] chosen)
+        {
+            var candidates = new List<Type>();
+            foreach (Type constraint in parameter.GetGenericParameterConstraints())
+            {
+                Type c = constraint;
+                if (c.ContainsGenericParameters)
+                {
+                    Type[] args = c.GetGenericArguments().Select(a => a.IsGenericParameter ? chosen[Array.IndexOf(parameters, a)] : a).ToArray();
+                    if (args.Contains(null))
+                    {
+                        continue;
+                    }
+                    c = c.GetGenericTypeDefinition().MakeGenericType(args);
+                }
+                candidates.Add(c);
+                if (c.IsGenericType && c.GetGenericTypeDefinition() == typeof(IDictionary<,>))
+                {
+                    candidates.Add(typeof(Dictionary<,>).MakeGenericType(c.GetGenericArguments()));
+                }
+                else if (c.IsGenericType && c.IsInterface && c.GetGenericArguments().Length == 1)
+                {
+                    candidates.Add(typeof(List<>).MakeGenericType(c.GetGenericArguments()));
+                }
+                candidates.AddRange(c.Assembly.GetTypes().Concat(typeof(FakesContractTests).Assembly.GetTypes()).Concat(typeof(Microsoft.QualityTools.Testing.Fakes.Delegates.CommonLangDelegates).Assembly.GetTypes())
+                    .Where(t => c.IsAssignableFrom(t) && !t.IsAbstract && !t.ContainsGenericParameters && t.GetConstructor(Type.EmptyTypes) != null).Take(1));
+            }
+            return candidates.Concat(new[] { typeof(object), typeof(int), typeof(string) }).Distinct();
         }
 
         private static Delegate Fake(Type delegateType)
