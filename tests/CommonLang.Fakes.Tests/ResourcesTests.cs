@@ -16,8 +16,8 @@ namespace CommonLang.Fakes.Tests
         {
             root = Path.Combine(Path.GetTempPath(), "res-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(root, "data"));
-            File.WriteAllText(Path.Combine(root, "data", "a.txt"), "alpha");
-            File.WriteAllBytes(Path.Combine(root, "data", "b.bin"), new byte[] { 0xEF, 0xBB, 0xBF, (byte)'b' });
+            System.IO.File.WriteAllText(Path.Combine(root, "data", "a.txt"), "alpha");
+            System.IO.File.WriteAllBytes(Path.Combine(root, "data", "b.bin"), new byte[] { 0xEF, 0xBB, 0xBF, (byte)'b' });
         }
 
         public void Dispose()
