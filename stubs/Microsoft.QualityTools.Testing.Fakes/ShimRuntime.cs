@@ -2,6 +2,7 @@
 // named member and, inside an open ShimsContext, patch it with Harmony so that calls reach the
 // test's delegate.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -249,10 +250,42 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             lock (Gate)
             {
                 harmony.UnpatchAll(harmony.Id);
+                foreach (MethodBase method in patched)
+                {
+                    Restore(method);
+                }
                 patched.Clear();
                 detours.Clear();
                 behaviors.Clear();
                 ShimBehaviors.Reset();
+            }
+        }
+
+        private static readonly IDictionary harmonyDetours = (IDictionary)typeof(Harmony).Assembly.GetType("HarmonyLib.PatchTools")
+            ?.GetField("detours", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null);
+
+        /// <summary>
+        /// Unpatched, Harmony still runs a copy of the method made for the patched instantiation,
+        /// which other instantiations sharing its code would keep running; undoing Harmony's
+        /// detour puts the method's own code back.
+        /// </summary>
+        private static void Restore(MethodBase method)
+        {
+            if (harmonyDetours == null)
+            {
+                return;
+            }
+            lock (harmonyDetours)
+            {
+                object detour = harmonyDetours[method];
+                if (detour == null)
+                {
+                    return;
+                }
+                harmonyDetours.Remove(method);
+                Type undoable = detour.GetType().GetInterfaces().FirstOrDefault(i => i.Name == "ICoreDetourBase");
+                undoable?.GetMethod("Undo").Invoke(detour, null);
+                (detour as IDisposable)?.Dispose();
             }
         }
 

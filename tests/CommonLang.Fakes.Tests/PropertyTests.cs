@@ -34,7 +34,7 @@ namespace CommonLang.Fakes.Tests
         public abstract class Round : Shape { }
         [Desc("Ellipse", "Round")] public class Ellipse : Round { }
         [Desc("Circle", "Round")] public class Circle : Ellipse { }
-        [Desc("Box", "Square")] public class Box : Shape { }
+        [Desc("Box", "Square"), List(typeof(int))] public class Box : Shape { }
 
         [Fact]
         public void ShimStaticAndGenericPropertyUtil()
@@ -49,6 +49,8 @@ namespace CommonLang.Fakes.Tests
             }
             Assert.Equal("Sample", PropertyUtil.GetDesc(typeof(Sample)).Desc);
             Assert.Equal("Cat", PropertyUtil.GetAttribute<DescAttribute>(typeof(Sample)).Category);
+            // Other instantiations share the shimmed one's code: after the context they are real again.
+            Assert.Equal(new[] { typeof(int) }, PropertyUtil.GetAttribute<ListAttribute>(typeof(Box)).ElementTypes);
         }
 
         [Fact]
