@@ -86,6 +86,18 @@ namespace CommonLang
             }
         }
 
+        /// <summary>
+        /// The properties in a resource's text, read with separator; null if it is missing.
+        /// </summary>
+        public static Properties LoadFromResource(string path, string separator)
+        {
+            string text = CommonLang.IO.Resource.LoadAllText(path);
+            if (text == null) { return null; }
+            Properties ret = new Properties();
+            ret.ParseText(text, separator);
+            return ret;
+        }
+
         #region Fields
 
         /// <summary>

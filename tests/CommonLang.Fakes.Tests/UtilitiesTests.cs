@@ -129,6 +129,13 @@ namespace CommonLang.Fakes.Tests
             Assert.Equal(2, db.Count);
             Assert.Equal("1", db["port"]);
 
+            using (ShimsContext.Create())
+            {
+                CommonLang.IO.Fakes.ShimResource.LoadAllTextString = path => path == "game.cfg" ? "speed=3\n" : null;
+                Assert.Equal("3", Properties.LoadFromResource("game.cfg", "=")["speed"]);
+                Assert.Null(Properties.LoadFromResource("missing.cfg", "="));
+            }
+
             var fields = new Properties();
             fields.ParseText("Count=3\r\nRate=0.25\r\nName=n\r\nColor=Green\r\n", "=");
             var settings = new Settings();
