@@ -3,11 +3,13 @@ using System.Collections.Generic;
 using CommonLang.Geometry;
 using CommonLang.Geometry.SceneGraph2D;
 using CommonLang.Geometry.SceneGraph2D.Fakes;
+using CommonLang.IO;
 using CommonLang.Vector;
 using CommonLang.Vector.Fakes;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using Xunit;
+using Line2 = CommonLang.Vector.Line2;
 
 namespace CommonLang.Fakes.Tests
 {
@@ -56,17 +58,21 @@ namespace CommonLang.Fakes.Tests
         }
 
         [Fact]
-        public void ShimDisplayRootConstructorInsideContextOnly()
+        public void ShimDisplayRootAndLine2InsideContextOnly()
         {
+            Line2 line = new Line2(1, 2, 5, -3);
             using (ShimsContext.Create())
             {
                 ShimDisplayRoot.Constructor = r => log.Add("shimmed");
                 Assert.Null(new DisplayRoot().Transform);
+                ShimLine2.AllInstances.getMaxX = l => 42;
+                Assert.Equal(42, line.getMaxX());
             }
             ITransform t = Offset(1, 2);
             transforms.Enqueue(t);
             Assert.Same(t, new DisplayRoot().Transform);
             Assert.Equal(new[] { "shimmed" }, log);
+            Assert.Equal(5, line.getMaxX());
         }
 
         [Fact]
@@ -115,6 +121,25 @@ namespace CommonLang.Fakes.Tests
             Assert.Equal(2, ((IRoundObject)round).RadiusSize);
             Assert.Equal(4, ((IRoundObject)round).X);
             Assert.Equal(5, ((IVector2)round).X);
+        }
+
+        [Fact]
+        public void Line2BoundsAndStreamRoundTrip()
+        {
+            Line2 line = new Line2(4, -1, -2, 3);
+            Assert.Equal(new[] { -2f, -1f, 4f, 3f }, new[] { line.getMinX(), line.getMinY(), line.getMaxX(), line.getMaxY() });
+
+            System.IO.MemoryStream bytes = new System.IO.MemoryStream();
+            line.WriteExternal(new OutputStream(bytes, null));
+            Assert.Equal(16, bytes.Length);
+            bytes.Position = 0;
+            Line2 read = new Line2();
+            read.ReadExternal(new InputStream(bytes, null));
+            Assert.Equal(new[] { 4f, -1f, -2f, 3f }, new[] { read.x0, read.y0, read.x1, read.y1 });
+
+            Line2 copy = (Line2)line.Clone();
+            copy.x0 = 9;
+            Assert.Equal(4, line.x0);
         }
 
         [Fact]
