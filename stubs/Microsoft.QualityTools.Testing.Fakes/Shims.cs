@@ -1,8 +1,6 @@
 // Part of the replacement of Microsoft's Fakes runtime (see README.md).
 using System;
-using System.Collections.Generic;
 using System.Reflection;
-using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 
 namespace Microsoft.QualityTools.Testing.Fakes.Shims
@@ -146,7 +144,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         /// <summary>Creates the shimmed T without running its real constructor.</summary>
         protected ShimBase() : base(typeof(T))
         {
-            Instance = (T)Uninitialized.Create(typeof(T));
+            Instance = (T)RuntimeHelpers.GetUninitializedObject(typeof(T));
         }
 
         protected ShimBase(T instance) : base(typeof(T))
@@ -155,92 +153,5 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         }
 
         public T Instance { get; private set; }
-    }
-
-    /// <summary>
-    /// Makes objects whose constructors did not run. An abstract class or an interface gets a
-    /// concrete subtype whose abstract members throw, so that shims can still detour its members.
-    /// </summary>
-    internal static class Uninitialized
-    {
-        private static readonly Dictionary<Type, Type> concrete = new Dictionary<Type, Type>();
-        private static ModuleBuilder module;
-
-        public static object Create(Type type)
-        {
-            if (!type.IsAbstract && !type.IsInterface)
-            {
-                return RuntimeHelpers.GetUninitializedObject(type);
-            }
-            lock (concrete)
-            {
-                Type made;
-                if (!concrete.TryGetValue(type, out made))
-                {
-                    made = MakeConcrete(type);
-                    concrete[type] = made;
-                }
-                return RuntimeHelpers.GetUninitializedObject(made);
-            }
-        }
-
-        private static Type MakeConcrete(Type type)
-        {
-            if (module == null)
-            {
-                module = AssemblyBuilder.DefineDynamicAssembly(new AssemblyName("Fakes.Uninitialized"), AssemblyBuilderAccess.Run)
-                    .DefineDynamicModule("Fakes.Uninitialized");
-            }
-            TypeBuilder builder = type.IsInterface
-                ? module.DefineType("Uninitialized" + concrete.Count + "." + type.Name, TypeAttributes.Public | TypeAttributes.Sealed, typeof(object), new[] { type })
-                : module.DefineType("Uninitialized" + concrete.Count + "." + type.Name, TypeAttributes.Public | TypeAttributes.Sealed, type);
-            var abstracts = new List<MethodInfo>();
-            if (type.IsInterface)
-            {
-                abstracts.AddRange(type.GetMethods());
-                foreach (Type inherited in type.GetInterfaces())
-                {
-                    abstracts.AddRange(inherited.GetMethods());
-                }
-            }
-            else
-            {
-                for (Type t = type; t != null && t.IsAbstract; t = t.BaseType)
-                {
-                    foreach (MethodInfo m in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                    {
-                        if (m.IsAbstract && m.GetBaseDefinition() == m)
-                        {
-                            abstracts.Add(m);
-                        }
-                    }
-                }
-                foreach (Type inherited in type.GetInterfaces())
-                {
-                    InterfaceMapping map = type.GetInterfaceMap(inherited);
-                    for (int i = 0; i < map.TargetMethods.Length; i++)
-                    {
-                        if (map.TargetMethods[i] == null)
-                        {
-                            abstracts.Add(map.InterfaceMethods[i]);
-                        }
-                    }
-                }
-            }
-            int n = 0;
-            foreach (MethodInfo m in abstracts)
-            {
-                ParameterInfo[] ps = m.GetParameters();
-                var method = builder.DefineMethod("Throw" + n++ + "_" + m.Name,
-                    MethodAttributes.Private | MethodAttributes.Virtual | MethodAttributes.HideBySig | MethodAttributes.NewSlot | MethodAttributes.Final,
-                    m.ReturnType, Array.ConvertAll(ps, p => p.ParameterType));
-                ILGenerator il = method.GetILGenerator();
-                il.Emit(OpCodes.Ldstr, m.DeclaringType.Name + "." + m.Name);
-                il.Emit(OpCodes.Newobj, typeof(ShimNotImplementedException).GetConstructor(new[] { typeof(string) }));
-                il.Emit(OpCodes.Throw);
-                builder.DefineMethodOverride(method, m);
-            }
-            return builder.CreateType();
-        }
     }
 }
