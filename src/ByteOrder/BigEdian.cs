@@ -2,7 +2,6 @@ using System;
 using System.Buffers.Binary;
 using System.Collections.Generic;
 using System.IO;
-using CommonLang.IO;
 
 namespace CommonLang.ByteOrder
 {
@@ -16,17 +15,12 @@ namespace CommonLang.ByteOrder
         public delegate T GetData<T>(Stream input);
         public delegate void PutData<T>(Stream output, T data);
 
-        private static byte[] Read(Stream input, int count)
-        {
-            byte[] buff = new byte[count];
-            input.ReadExactly(buff, 0, count);
-            return buff;
-        }
+        private static byte[] Read(Stream input, int count) { return Edian.Read(input, count); }
 
         //---------------------------------------------------------------- stream
 
         public static bool GetBool(Stream input) { return GetU8(input) != 0; }
-        public static byte GetU8(Stream input) { int b = input.ReadByte(); if (b < 0) throw new EndOfStreamException(); return (byte)b; }
+        public static byte GetU8(Stream input) { return Edian.GetU8(input); }
         public static sbyte GetS8(Stream input) { return (sbyte)GetU8(input); }
         public static short GetS16(Stream input) { return BinaryPrimitives.ReadInt16BigEndian(Read(input, 2)); }
         public static ushort GetU16(Stream input) { return BinaryPrimitives.ReadUInt16BigEndian(Read(input, 2)); }
@@ -37,35 +31,13 @@ namespace CommonLang.ByteOrder
         public static float GetF32(Stream input) { return BinaryPrimitives.ReadSingleBigEndian(Read(input, 4)); }
         public static double GetF64(Stream input) { return BinaryPrimitives.ReadDoubleBigEndian(Read(input, 8)); }
 
-        public static string GetUTF(Stream input)
-        {
-            int len = GetS32(input);
-            return len < 0 ? null : IOStream.UTF8.GetString(Read(input, len));
-        }
+        public static string GetUTF(Stream input) { return Edian.GetUTF(input, GetS32); }
 
         /// <summary>Reads one byte as a value of the enum type given.</summary>
-        public static T GetEnum8<T>(Stream input, Type enumType)
-        {
-            return (T)Enum.ToObject(enumType, GetU8(input));
-        }
+        public static T GetEnum8<T>(Stream input, Type enumType) { return Edian.GetEnum8<T>(GetU8(input), enumType); }
 
-        public static T[] GetArray<T>(Stream input, GetData<T> getData) where T : new()
-        {
-            int count = GetS32(input);
-            if (count < 0) return null;
-            T[] ret = new T[count];
-            for (int i = 0; i < count; i++) ret[i] = getData(input);
-            return ret;
-        }
-
-        public static List<T> GetList<T>(Stream input, GetData<T> getData) where T : new()
-        {
-            int count = GetS32(input);
-            if (count < 0) return null;
-            List<T> ret = new List<T>(count);
-            for (int i = 0; i < count; i++) ret.Add(getData(input));
-            return ret;
-        }
+        public static T[] GetArray<T>(Stream input, GetData<T> getData) where T : new() { return Edian.GetArray(input, GetS32, getData.Invoke); }
+        public static List<T> GetList<T>(Stream input, GetData<T> getData) where T : new() { return Edian.GetList(input, GetS32, getData.Invoke); }
 
         public static void PutBool(Stream output, bool value) { PutU8(output, (byte)(value ? 1 : 0)); }
         public static void PutU8(Stream output, byte value) { output.WriteByte(value); }
@@ -79,49 +51,21 @@ namespace CommonLang.ByteOrder
         public static void PutF32(Stream output, float value) { Span<byte> b = stackalloc byte[4]; BinaryPrimitives.WriteSingleBigEndian(b, value); output.Write(b); }
         public static void PutF64(Stream output, double value) { Span<byte> b = stackalloc byte[8]; BinaryPrimitives.WriteDoubleBigEndian(b, value); output.Write(b); }
 
-        public static void PutUTF(Stream output, string value)
-        {
-            if (value == null) { PutS32(output, -1); return; }
-            byte[] bytes = IOStream.UTF8.GetBytes(value);
-            PutS32(output, bytes.Length);
-            output.Write(bytes, 0, bytes.Length);
-        }
+        public static void PutUTF(Stream output, string value) { Edian.PutUTF(output, value, PutS32); }
 
         /// <summary>Writes an enum value (boxed) as one byte.</summary>
-        public static void PutEnum8(Stream output, object value)
-        {
-            PutU8(output, (byte)Convert.ToInt64(value));
-        }
+        public static void PutEnum8(Stream output, object value) { PutU8(output, Edian.PutEnum8(value)); }
 
-        public static void PutArray<T>(Stream output, T[] array, PutData<T> putData)
-        {
-            if (array == null) { PutS32(output, -1); return; }
-            PutS32(output, array.Length);
-            foreach (T e in array) putData(output, e);
-        }
-
-        public static void PutList<T>(Stream output, List<T> list, PutData<T> putData)
-        {
-            if (list == null) { PutS32(output, -1); return; }
-            PutS32(output, list.Count);
-            foreach (T e in list) putData(output, e);
-        }
+        public static void PutArray<T>(Stream output, T[] array, PutData<T> putData) { Edian.PutAll(output, array, PutS32, putData.Invoke); }
+        public static void PutList<T>(Stream output, List<T> list, PutData<T> putData) { Edian.PutAll(output, list, PutS32, putData.Invoke); }
 
         //---------------------------------------------------------------- byte[]
 
         /// <summary>Copies count bytes from buff at offset into dst at dstOffset.</summary>
-        public static void Get(byte[] buff, ref int offset, byte[] dst, int dstOffset, int count)
-        {
-            System.Buffer.BlockCopy(buff, offset, dst, dstOffset, count);
-            offset += count;
-        }
+        public static void Get(byte[] buff, ref int offset, byte[] dst, int dstOffset, int count) { Edian.Get(buff, ref offset, dst, dstOffset, count); }
 
         /// <summary>Copies count bytes of src from srcOffset into buff at offset.</summary>
-        public static void Put(byte[] buff, ref int offset, byte[] src, int srcOffset, int count)
-        {
-            System.Buffer.BlockCopy(src, srcOffset, buff, offset, count);
-            offset += count;
-        }
+        public static void Put(byte[] buff, ref int offset, byte[] src, int srcOffset, int count) { Edian.Put(buff, ref offset, src, srcOffset, count); }
 
         public static bool GetBool(byte[] buff, ref int offset) { return GetU8(buff, ref offset) != 0; }
         public static byte GetU8(byte[] buff, ref int offset) { byte v = buff[offset]; offset += 1; return v; }
@@ -133,20 +77,8 @@ namespace CommonLang.ByteOrder
         public static long GetS64(byte[] buff, ref int offset) { long v = BinaryPrimitives.ReadInt64BigEndian(buff.AsSpan(offset, 8)); offset += 8; return v; }
         public static ulong GetU64(byte[] buff, ref int offset) { ulong v = BinaryPrimitives.ReadUInt64BigEndian(buff.AsSpan(offset, 8)); offset += 8; return v; }
 
-        public static byte[] GetBytes(byte[] buff, ref int offset)
-        {
-            int len = GetS32(buff, ref offset);
-            if (len < 0) return null;
-            byte[] ret = new byte[len];
-            Get(buff, ref offset, ret, 0, len);
-            return ret;
-        }
-
-        public static string GetUTF(byte[] buff, ref int offset)
-        {
-            byte[] bytes = GetBytes(buff, ref offset);
-            return bytes == null ? null : IOStream.UTF8.GetString(bytes);
-        }
+        public static byte[] GetBytes(byte[] buff, ref int offset) { return Edian.GetBytes(buff, ref offset, GetS32, Get); }
+        public static string GetUTF(byte[] buff, ref int offset) { return Edian.Decode(GetBytes(buff, ref offset)); }
 
         public static void PutBool(byte[] buff, ref int offset, bool value) { PutU8(buff, ref offset, (byte)(value ? 1 : 0)); }
         public static void PutU8(byte[] buff, ref int offset, byte value) { buff[offset] = value; offset += 1; }
@@ -158,16 +90,7 @@ namespace CommonLang.ByteOrder
         public static void PutS64(byte[] buff, ref int offset, long value) { BinaryPrimitives.WriteInt64BigEndian(buff.AsSpan(offset, 8), value); offset += 8; }
         public static void PutU64(byte[] buff, ref int offset, ulong value) { BinaryPrimitives.WriteUInt64BigEndian(buff.AsSpan(offset, 8), value); offset += 8; }
 
-        public static void PutBytes(byte[] buff, ref int offset, byte[] bytes)
-        {
-            if (bytes == null) { PutS32(buff, ref offset, -1); return; }
-            PutS32(buff, ref offset, bytes.Length);
-            Put(buff, ref offset, bytes, 0, bytes.Length);
-        }
-
-        public static void PutUTF(byte[] buff, ref int offset, string value)
-        {
-            PutBytes(buff, ref offset, value == null ? null : IOStream.UTF8.GetBytes(value));
-        }
+        public static void PutBytes(byte[] buff, ref int offset, byte[] bytes) { Edian.PutBytes(buff, ref offset, bytes, PutS32, Put); }
+        public static void PutUTF(byte[] buff, ref int offset, string value) { PutBytes(buff, ref offset, Edian.Encode(value)); }
     }
 }
