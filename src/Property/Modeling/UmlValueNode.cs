@@ -47,6 +47,22 @@ namespace CommonLang.Property.Modeling
             throw new ArgumentException(child.Name + " is not a child of " + Name);
         }
 
+        /// <summary>One child per item, named by its index (an array is an IList too).</summary>
+        internal void GenIndexedChilds(IList items, Type elementType)
+        {
+            for (int i = 0; i < items.Count; i++)
+            {
+                AppendChild(UmlDocument.CreateValueNode(i.ToString(CultureInfo.InvariantCulture), elementType, items[i]));
+            }
+        }
+
+        /// <summary>Writes value at the child's index and rebuilds the child.</summary>
+        internal void SetIndexed(IList items, UmlValueNode child, object value)
+        {
+            items[IndexOfChild(child)] = value;
+            child.Reset(value);
+        }
+
         /// <summary>The ListAttribute on the field of the parent object this node stands for, or null.</summary>
         internal ListAttribute FieldListDesc()
         {
@@ -126,17 +142,12 @@ namespace CommonLang.Property.Modeling
         protected override void GenChilds()
         {
             if (Value == null) return;
-            Type elementType = Value.GetType().GetElementType();
-            for (int i = 0; i < ArrayValue.Length; i++)
-            {
-                AppendChild(UmlDocument.CreateValueNode(i.ToString(CultureInfo.InvariantCulture), elementType, ArrayValue.GetValue(i)));
-            }
+            GenIndexedChilds(ArrayValue, Value.GetType().GetElementType());
         }
 
         public override void SetFieldValue(UmlValueNode child, object value)
         {
-            ArrayValue.SetValue(value, IndexOfChild(child));
-            child.Reset(value);
+            SetIndexed(ArrayValue, child, value);
         }
     }
 
@@ -159,17 +170,12 @@ namespace CommonLang.Property.Modeling
         protected override void GenChilds()
         {
             if (Value == null) return;
-            Type elementType = ElementType(Value.GetType(), typeof(IList<>));
-            for (int i = 0; i < ListValue.Count; i++)
-            {
-                AppendChild(UmlDocument.CreateValueNode(i.ToString(CultureInfo.InvariantCulture), elementType, ListValue[i]));
-            }
+            GenIndexedChilds(ListValue, ElementType(Value.GetType(), typeof(IList<>)));
         }
 
         public override void SetFieldValue(UmlValueNode child, object value)
         {
-            ListValue[IndexOfChild(child)] = value;
-            child.Reset(value);
+            SetIndexed(ListValue, child, value);
         }
     }
 
