@@ -157,11 +157,8 @@ namespace CommonLang.Geometry
 
         public static void Transform(Vector2[] sourceArray, int sourceIndex, ref Matrix matrix, Vector2[] destinationArray, int destinationIndex, int length)
         {
-            CheckArrays(sourceArray, sourceIndex, destinationArray, destinationIndex, length);
-            for (int i = 0; i < length; i++)
-            {
-                destinationArray[destinationIndex + i] = Transform(sourceArray[sourceIndex + i], matrix);
-            }
+            Matrix m = matrix;
+            TransformArray(sourceArray, sourceIndex, destinationArray, destinationIndex, length, v => Transform(v, m));
         }
 
         public static void Transform(Vector2[] sourceArray, ref Quaternion rotation, Vector2[] destinationArray)
@@ -171,11 +168,8 @@ namespace CommonLang.Geometry
 
         public static void Transform(Vector2[] sourceArray, int sourceIndex, ref Quaternion rotation, Vector2[] destinationArray, int destinationIndex, int length)
         {
-            CheckArrays(sourceArray, sourceIndex, destinationArray, destinationIndex, length);
-            for (int i = 0; i < length; i++)
-            {
-                destinationArray[destinationIndex + i] = Transform(sourceArray[sourceIndex + i], rotation);
-            }
+            Quaternion r = rotation;
+            TransformArray(sourceArray, sourceIndex, destinationArray, destinationIndex, length, v => Transform(v, r));
         }
 
         /// <summary>Transforms the direction by matrix, ignoring translation.</summary>
@@ -193,10 +187,17 @@ namespace CommonLang.Geometry
 
         public static void TransformNormal(Vector2[] sourceArray, int sourceIndex, ref Matrix matrix, Vector2[] destinationArray, int destinationIndex, int length)
         {
-            CheckArrays(sourceArray, sourceIndex, destinationArray, destinationIndex, length);
+            Matrix m = matrix;
+            TransformArray(sourceArray, sourceIndex, destinationArray, destinationIndex, length, v => TransformNormal(v, m));
+        }
+
+        /// <summary>Checks the ranges, then writes each source item, transformed, to the destination.</summary>
+        internal static void TransformArray<T>(T[] source, int sourceIndex, T[] destination, int destinationIndex, int length, Func<T, T> transform)
+        {
+            CheckArrays(source, sourceIndex, destination, destinationIndex, length);
             for (int i = 0; i < length; i++)
             {
-                destinationArray[destinationIndex + i] = TransformNormal(sourceArray[sourceIndex + i], matrix);
+                destination[destinationIndex + i] = transform(source[sourceIndex + i]);
             }
         }
 

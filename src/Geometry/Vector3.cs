@@ -201,11 +201,8 @@ namespace CommonLang.Geometry
 
         public static void Transform(Vector3[] sourceArray, int sourceIndex, ref Matrix matrix, Vector3[] destinationArray, int destinationIndex, int length)
         {
-            Vector2.CheckArrays(sourceArray, sourceIndex, destinationArray, destinationIndex, length);
-            for (int i = 0; i < length; i++)
-            {
-                destinationArray[destinationIndex + i] = Transform(sourceArray[sourceIndex + i], matrix);
-            }
+            Matrix m = matrix;
+            Vector2.TransformArray(sourceArray, sourceIndex, destinationArray, destinationIndex, length, v => Transform(v, m));
         }
 
         public static void Transform(Vector3[] sourceArray, ref Quaternion rotation, Vector3[] destinationArray)
@@ -215,11 +212,8 @@ namespace CommonLang.Geometry
 
         public static void Transform(Vector3[] sourceArray, int sourceIndex, ref Quaternion rotation, Vector3[] destinationArray, int destinationIndex, int length)
         {
-            Vector2.CheckArrays(sourceArray, sourceIndex, destinationArray, destinationIndex, length);
-            for (int i = 0; i < length; i++)
-            {
-                destinationArray[destinationIndex + i] = Transform(sourceArray[sourceIndex + i], rotation);
-            }
+            Quaternion r = rotation;
+            Vector2.TransformArray(sourceArray, sourceIndex, destinationArray, destinationIndex, length, v => Transform(v, r));
         }
 
         /// <summary>Transforms the direction by matrix, ignoring translation.</summary>
@@ -239,11 +233,8 @@ namespace CommonLang.Geometry
 
         public static void TransformNormal(Vector3[] sourceArray, int sourceIndex, ref Matrix matrix, Vector3[] destinationArray, int destinationIndex, int length)
         {
-            Vector2.CheckArrays(sourceArray, sourceIndex, destinationArray, destinationIndex, length);
-            for (int i = 0; i < length; i++)
-            {
-                destinationArray[destinationIndex + i] = TransformNormal(sourceArray[sourceIndex + i], matrix);
-            }
+            Matrix m = matrix;
+            Vector2.TransformArray(sourceArray, sourceIndex, destinationArray, destinationIndex, length, v => TransformNormal(v, m));
         }
     }
 }
