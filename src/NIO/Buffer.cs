@@ -93,30 +93,17 @@ namespace CommonLang.NIO
         public bool HasRemaining() { return position < limit; }
 
         /// <summary>The position for a relative get, which then advances; throws at the limit.</summary>
-        protected int NextGetIndex()
-        {
-            if (position >= limit) throw new InvalidOperationException("Buffer underflow");
-            return position++;
-        }
-
-        protected int NextGetIndex(int nb)
-        {
-            if (limit - position < nb) throw new InvalidOperationException("Buffer underflow");
-            int p = position;
-            position += nb;
-            return p;
-        }
+        protected int NextGetIndex() { return Advance(1, "Buffer underflow"); }
+        protected int NextGetIndex(int nb) { return Advance(nb, "Buffer underflow"); }
 
         /// <summary>The position for a relative put, which then advances; throws at the limit.</summary>
-        protected int NextPutIndex()
-        {
-            if (position >= limit) throw new InvalidOperationException("Buffer overflow");
-            return position++;
-        }
+        protected int NextPutIndex() { return Advance(1, "Buffer overflow"); }
+        protected int NextPutIndex(int nb) { return Advance(nb, "Buffer overflow"); }
 
-        protected int NextPutIndex(int nb)
+        /// <summary>Returns the position and moves it nb on; fewer than nb remaining throws with fault.</summary>
+        private int Advance(int nb, string fault)
         {
-            if (limit - position < nb) throw new InvalidOperationException("Buffer overflow");
+            if (limit - position < nb) throw new InvalidOperationException(fault);
             int p = position;
             position += nb;
             return p;
