@@ -10,7 +10,7 @@ namespace CommonLang.Property.Modeling
 
         public UmlDocument(object data) : base(data.GetType().Name)
         {
-            dataTypeDesc = (TableClassAttribute)Attribute.GetCustomAttribute(data.GetType(), typeof(TableClassAttribute), true);
+            dataTypeDesc = PropertyUtil.GetAttribute<TableClassAttribute>(data.GetType());
             AppendChild(CreateValueNode(data.GetType().Name, data.GetType(), data));
         }
 
