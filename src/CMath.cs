@@ -85,7 +85,7 @@ namespace CommonLang
         /// </summary>
         public static bool RadiansInRange(float radians, float min, float max)
         {
-            return ToPI(radians - min) <= ToPI(max - min);
+            return max - min >= PI2 || ToPI(radians - min) <= ToPI(max - min);
         }
 
         /// <summary>
@@ -346,7 +346,7 @@ namespace CommonLang
         }
 
         /// <summary>
-        /// Whether the point is inside the polygon (even-odd rule).
+        /// Whether the point is inside the polygon (even-odd rule) or on its edge.
         /// </summary>
         public static bool includePolygonPoint(Vector2[] polygon, float px, float py)
         {
@@ -355,6 +355,7 @@ namespace CommonLang
             {
                 Vector2 a = polygon[i];
                 Vector2 b = polygon[j];
+                if (Cross(b.X, b.Y, a.X, a.Y, px, py) == 0 && OnSegment(b.X, b.Y, a.X, a.Y, px, py)) { return true; }
                 if ((a.Y > py) != (b.Y > py) && px < (b.X - a.X) * (py - a.Y) / (b.Y - a.Y) + a.X)
                 {
                     inside = !inside;

@@ -231,6 +231,7 @@ namespace CommonLang.Fakes.Tests
             var square = new[] { new Vector2(0, 0), new Vector2(4, 0), new Vector2(4, 4), new Vector2(0, 4) };
             Assert.True(CMath.includePolygonPoint(square, 3.99f, 2));
             Assert.False(CMath.includePolygonPoint(square, 4.01f, 2));
+            Assert.True(CMath.includePolygonPoint(square, 4, 2) && CMath.includePolygonPoint(square, 2, 4));
             Assert.True(CMath.intersectRoundPolygon(6, 2, 2.01f, square));
             Assert.False(CMath.intersectRoundPolygon(6, 2, 1.99f, square));
             Assert.True(CMath.intersectRectPolygon(1, 1, 1, 1, square));
@@ -263,6 +264,7 @@ namespace CommonLang.Fakes.Tests
             Assert.Equal(-0.5f, CMath.GetMinRadians(3, 2.5f + 2 * (float)Math.PI), 3);
             Assert.True(CMath.RadiansInRange(0.1f, -0.2f, 0.2f));
             Assert.False(CMath.RadiansInRange(0.3f, -0.2f, 0.2f));
+            Assert.True(CMath.RadiansInRange(1, -(float)Math.PI, (float)Math.PI));
             Assert.Equal(4, CMath.cycMod(-1, 5));
             Assert.Equal(5, CMath.cycNum(-1, 5));
             Assert.Equal(1, CMath.cycNum(4, 1, 3));
