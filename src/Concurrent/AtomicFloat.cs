@@ -1,3 +1,4 @@
+using System;
 using System.Threading;
 
 namespace CommonLang.Concurrent
@@ -27,7 +28,8 @@ namespace CommonLang.Concurrent
 
         public bool CompareAndSet(float expect, float update)
         {
-            return Interlocked.CompareExchange(ref value, update, expect).Equals(expect);
+            // CompareExchange compares bits, so the result must too (-0 and 0, or two NaNs, are Equal).
+            return BitConverter.SingleToInt32Bits(Interlocked.CompareExchange(ref value, update, expect)) == BitConverter.SingleToInt32Bits(expect);
         }
 
         public float AddAndGet(float delta)

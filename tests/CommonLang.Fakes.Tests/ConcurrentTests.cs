@@ -100,6 +100,12 @@ namespace CommonLang.Fakes.Tests
             Assert.True(first.CompareNotAndSet("x", "y"));
             Assert.True(first.CompareAndSet(v => v == "y", "z"));
             Assert.Equal("z", first.GetAndSet("w"));
+
+            // A float swaps only on the exact bits it holds, and says so: -0 is not 0.
+            AtomicFloat f = new AtomicFloat(-0f);
+            Assert.False(f.CompareAndSet(0f, 1f));
+            Assert.True(f.CompareAndSet(-0f, 1f));
+            Assert.Equal(1.5f, f.AddAndGet(0.5f));
         }
 
         [Fact]
