@@ -13,7 +13,8 @@ namespace CommonLang.NIO
         private int limit;
         private int capacity;
 
-        protected Buffer(int mark, int pos, int lim, int cap)
+        /// <summary>Capacity first, then limit, position and mark.</summary>
+        protected Buffer(int cap, int lim, int pos, int mark)
         {
             if (cap < 0) throw new ArgumentOutOfRangeException("cap", "Negative capacity: " + cap);
             this.capacity = cap;

@@ -11,7 +11,7 @@ namespace CommonLang.NIO
         protected bool isReadOnly;
 
         protected ByteBuffer(int mark, int pos, int lim, int cap, byte[] hb, int offset)
-            : base(mark, pos, lim, cap)
+            : base(cap, lim, pos, mark)
         {
             this.hb = hb;
             this.offset = offset;

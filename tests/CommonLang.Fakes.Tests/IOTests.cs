@@ -6,6 +6,7 @@ using CommonLang.ByteOrder.Fakes;
 using CommonLang.IO;
 using CommonLang.IO.Fakes;
 using CommonLang.NIO;
+using CommonLang.NIO.Fakes;
 using Microsoft.QualityTools.Testing.Fakes;
 using Xunit;
 
@@ -205,6 +206,14 @@ namespace CommonLang.Fakes.Tests
             ByteBuffer w = ByteBuffer.Wrap(new byte[4], 1, 2);
             Assert.Equal((1, 3, 4), (w.Position(), w.Limit(), w.Capacity()));
             Assert.Throws<InvalidOperationException>(() => w.Put(new byte[3]));
+
+            int[] args = null;
+            using (ShimsContext.Create())
+            {
+                ShimBuffer.ConstructorInt32Int32Int32Int32 = (self, cap, lim, pos, mark) => args = new[] { cap, lim, pos, mark };
+                ByteBuffer.Wrap(new byte[10], 2, 5);
+            }
+            Assert.Equal(new[] { 10, 7, 2, -1 }, args);
         }
     }
 }
