@@ -307,7 +307,7 @@ namespace CommonLang.Xml
             if (type == typeof(string)) return text;
             if (type.IsEnum) return Enum.Parse(type, text.Trim());
             if (type == typeof(DateTime)) return DateTime.Parse(text, CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind);
-            return Convert.ChangeType(text.Trim(), type, CultureInfo.InvariantCulture);
+            return Convert.ChangeType(type == typeof(char) ? text : text.Trim(), type, CultureInfo.InvariantCulture);
         }
 
         #endregion

@@ -23,6 +23,7 @@ namespace CommonLang.Fakes.Tests
             public Dictionary<string, List<Shape>> Layers;
             public Shape Main;
             public int[] Sizes;
+            public char Mark;
             [XmlSerializable(XmlSerializableProperty.NoSerialize)] public string Secret;
             [XmlSerializable(XmlSerializableProperty.IgnoreClone)] public string Cache;
         }
@@ -31,7 +32,7 @@ namespace CommonLang.Fakes.Tests
         {
             return new Scene
             {
-                Id = 7, Title = "a <b> & c", Secret = "s", Cache = "k", Sizes = new[] { 3, 4 },
+                Id = 7, Title = "a <b> & c", Secret = "s", Cache = "k", Sizes = new[] { 3, 4 }, Mark = 'x',
                 Grid = new List<List<int>> { new List<int> { 1, 2 }, new List<int>() },
                 Layers = new Dictionary<string, List<Shape>> { { "top", new List<Shape> { new Circle { Name = "c", Radius = 1.5 }, null } } },
                 Main = new Circle { Name = "m", Radius = 2 },
@@ -83,9 +84,11 @@ namespace CommonLang.Fakes.Tests
             Assert.Equal(1.5, Assert.IsType<Circle>(copy.Layers["top"][0]).Radius);
             Assert.Null(copy.Layers["top"][1]);
 
+            scene.Mark = ' ';
             Scene clone = XmlUtil.CloneObject(scene);
             Assert.Null(clone.Cache);
             Assert.Equal(new[] { 3, 4 }, clone.Sizes);
+            Assert.Equal(' ', clone.Mark);
             Assert.NotSame(scene.Main, clone.Main);
             Assert.Equal("m", clone.Main.Name);
         }
