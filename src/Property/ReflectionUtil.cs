@@ -68,7 +68,7 @@ namespace CommonLang.Property
 
         private static bool IsConcreteSubType(Type type, Type baseType)
         {
-            return type != baseType && !type.IsAbstract && !type.IsInterface && baseType.IsAssignableFrom(type);
+            return type != baseType && !type.IsAbstract && !type.IsInterface && !type.ContainsGenericParameters && baseType.IsAssignableFrom(type);
         }
 
         /// <summary>All types of the loaded assemblies derived from or implementing baseType, by full name.</summary>

@@ -33,6 +33,7 @@ namespace CommonLang.Fakes.Tests
         public abstract class Shape { }
         public abstract class Round : Shape { }
         [Desc("Ellipse", "Round")] public class Ellipse : Round { }
+        public class Oval<T> : Round { }
         [Desc("Circle", "Round")] public class Circle : Ellipse { }
         [Desc("Box", "Square"), List(typeof(int))] public class Box : Shape { }
 
@@ -149,7 +150,7 @@ namespace CommonLang.Fakes.Tests
             Assert.Empty(catgorys.GetCatgoryTypes("None"));
             Assert.Equal(typeof(Box), catgorys.GetTypeDescAttribute(typeof(Box)).Type);
             Assert.Null(catgorys.GetTypeDescAttribute(typeof(Round)));
-            Assert.Equal(new[] { typeof(Box), typeof(Circle), typeof(Ellipse), typeof(Round) }, ReflectionUtil.GetSubTypes(typeof(Shape)));
+            Assert.Equal(new[] { typeof(Box), typeof(Circle), typeof(Ellipse), typeof(Oval<>), typeof(Round) }, ReflectionUtil.GetSubTypes(typeof(Shape)));
             Assert.Equal(new[] { typeof(Circle), typeof(Ellipse) }, ReflectionUtil.GetNoneVirtualSubTypes(typeof(Round), typeof(Round).Assembly));
             Assert.Equal(typeof(Box), ReflectionUtil.GetType(typeof(Box).FullName));
             Assert.IsType<Circle>(ReflectionUtil.CreateInterface<Shape>(typeof(Circle).FullName));
