@@ -28,9 +28,28 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         }
 
         private static readonly Harmony harmony = new Harmony("Microsoft.QualityTools.Testing.Fakes");
-        private static readonly Dictionary<MethodBase, Detours> detours = new Dictionary<MethodBase, Detours>();
+        private static readonly Dictionary<object, Detours> detours = new Dictionary<object, Detours>();
         private static readonly Dictionary<Type, IShimBehavior> behaviors = new Dictionary<Type, IShimBehavior>();
-        private static readonly HashSet<MethodBase> patched = new HashSet<MethodBase>();
+        private static readonly Dictionary<string, MethodBase> patched = new Dictionary<string, MethodBase>();
+
+        // Harmony's detour engine (MonoMod) reaches the code that the class instantiations of a
+        // static or generic method share by walking the stub that hands in the instantiation; it
+        // reads 33 bytes of a stub, which hold the stub of three parameters at most. Where all the
+        // arguments travel in registers the stub is at most 37 bytes long.
+        private static readonly object platform = typeof(Harmony).Assembly.GetType("MonoMod.Core.Platforms.PlatformTriple")?.GetProperty("Current")?.GetValue(null);
+        private static readonly MethodInfo nativeBody = platform?.GetType().GetMethod("GetNativeMethodBody", new[] { typeof(MethodBase) });
+        private static readonly string frameworkDirectory = System.IO.Path.GetDirectoryName(typeof(object).Assembly.Location);
+
+        static ShimRuntime()
+        {
+            object architecture = platform?.GetType().GetProperty("Architecture")?.GetValue(platform);
+            object thunks = architecture?.GetType().GetProperty("KnownMethodThunks")?.GetValue(architecture);
+            FieldInfo window = thunks?.GetType().GetField("<MaxMinLength>k__BackingField", BindingFlags.NonPublic | BindingFlags.Instance);
+            if (window != null && (int)window.GetValue(thunks) < 48)
+            {
+                window.SetValue(thunks, 48);
+            }
+        }
 
         public static void SetShimPublicInstance(Delegate shim, Type type, object instance, string name, Type returnType, params Type[] paramTypes)
         {
@@ -77,7 +96,14 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
                 for (int i = 0; i < map.TargetMethods.Length; i++)
                 {
                     MethodInfo called = map.InterfaceMethods[i];
-                    Set(map.TargetMethods[i], shim.Instance, (receiver, args) => Invoke(called, target, args));
+                    // Harmony patches a member where it is declared, not as a subclass reflects it.
+                    MethodBase declared = MethodBase.GetMethodFromHandle(map.TargetMethods[i].MethodHandle, map.TargetMethods[i].DeclaringType.TypeHandle);
+                    if (System.IO.Path.GetDirectoryName(declared.Module.Assembly.Location) == frameworkDirectory)
+                    {
+                        throw new NotSupportedException(string.Format("{0}.{1} is .NET's own code, shared by the whole process: it can't be bound.",
+                            declared.DeclaringType, declared.Name));
+                    }
+                    Set(declared, shim.Instance, (receiver, args) => Invoke(called, target, args));
                 }
             }
         }
@@ -175,11 +201,12 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
                 {
                     return;
                 }
+                Patch(method);
                 Detours set;
-                if (!detours.TryGetValue(method, out set))
+                if (!detours.TryGetValue(Key(method), out set))
                 {
                     set = new Detours();
-                    detours[method] = set;
+                    detours[Key(method)] = set;
                 }
                 if (instance == null)
                 {
@@ -193,7 +220,6 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
                         set.PerInstance.Add(instance, detour);
                     }
                 }
-                Patch(method);
             }
         }
 
@@ -227,21 +253,91 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             }
         }
 
+        /// <summary>Patches the body once for all the instantiations that share it.</summary>
         private static void Patch(MethodBase method)
         {
-            if (!patched.Add(method))
+            string body = Body(method);
+            if (patched.ContainsKey(body))
             {
                 return;
             }
+            MethodBase other = OtherClassInstantiation(method);
+            if (other != null && nativeBody != null && !nativeBody.Invoke(platform, new object[] { method }).Equals(nativeBody.Invoke(platform, new object[] { other })))
+            {
+                throw new NotSupportedException(string.Format("{0}.{1}: with this many parameters the stub that hands in the class instantiation is " +
+                    "too long for the detour package to walk, so it would patch the stub, which direct calls pass by.", method.DeclaringType, method));
+            }
             bool returns = method is MethodInfo && ((MethodInfo)method).ReturnType != typeof(void);
+            harmony.Patch(method, prefix: new HarmonyMethod(typeof(ShimRuntime).GetMethod(returns ? "PrefixWithResult" : "PrefixVoid", BindingFlags.NonPublic | BindingFlags.Static)));
+            patched[body] = method;
+        }
+
+        /// <summary>The class instantiations of a member share one compiled body: they have one key here.</summary>
+        private static string Body(MethodBase method)
+        {
+            return method.Module.ModuleVersionId + ":" + method.MetadataToken + "<" + string.Join(",", TypeArguments(method).Select(Shared)) + ">";
+        }
+
+        private static IEnumerable<Type> TypeArguments(MethodBase method)
+        {
+            return method.DeclaringType.GetGenericArguments().Concat(method.IsGenericMethod ? method.GetGenericArguments() : Type.EmptyTypes);
+        }
+
+        private static string Shared(Type type)
+        {
+            return !type.IsValueType ? "class" : !type.IsGenericType ? type.AssemblyQualifiedName
+                : type.GetGenericTypeDefinition().AssemblyQualifiedName + "<" + string.Join(",", type.GetGenericArguments().Select(Shared)) + ">";
+        }
+
+        /// <summary>An instance member's receiver tells its instantiation; a static or generic method is told only by its body.</summary>
+        private static object Key(MethodBase method)
+        {
+            return method.IsStatic || method.IsGenericMethod ? (object)Body(method) : method;
+        }
+
+        /// <summary>The instantiation of a generic type's instance member that the receiver's own type runs.</summary>
+        private static MethodBase ForReceiver(MethodBase method, object instance)
+        {
+            if (instance == null || method.IsGenericMethod || !method.DeclaringType.IsGenericType)
+            {
+                return method;
+            }
+            Type definition = method.DeclaringType.GetGenericTypeDefinition();
+            for (Type t = instance.GetType(); t != null; t = t.BaseType)
+            {
+                if (t.IsGenericType && t.GetGenericTypeDefinition() == definition)
+                {
+                    return MethodBase.GetMethodFromHandle(method.MethodHandle, t.TypeHandle);
+                }
+            }
+            return method;
+        }
+
+        /// <summary>
+        /// The same static or generic method over other classes, or null where no stub hands in the
+        /// instantiation (the receiver does) or other classes don't meet the constraints.
+        /// </summary>
+        private static MethodBase OtherClassInstantiation(MethodBase method)
+        {
+            Type declaring = method.DeclaringType;
+            if ((!method.IsStatic && !method.IsGenericMethod) || TypeArguments(method).All(a => a.IsValueType))
+            {
+                return null;
+            }
+            Func<Type[], Type[]> other = args => args.Select(a => a.IsValueType ? a : a == typeof(object) ? typeof(string) : typeof(object)).ToArray();
             try
             {
-                harmony.Patch(method, prefix: new HarmonyMethod(typeof(ShimRuntime).GetMethod(returns ? "PrefixWithResult" : "PrefixVoid", BindingFlags.NonPublic | BindingFlags.Static)));
+                if (declaring.IsGenericType)
+                {
+                    declaring = declaring.GetGenericTypeDefinition().MakeGenericType(other(declaring.GetGenericArguments()));
+                }
+                MethodBase definition = method.IsGenericMethod ? ((MethodInfo)method).GetGenericMethodDefinition() : method;
+                MethodBase found = MethodBase.GetMethodFromHandle(definition.MethodHandle, declaring.TypeHandle);
+                return method.IsGenericMethod ? ((MethodInfo)found).MakeGenericMethod(other(method.GetGenericArguments())) : found;
             }
-            catch
+            catch (ArgumentException)
             {
-                patched.Remove(method);
-                throw;
+                return null;
             }
         }
 
@@ -250,7 +346,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             lock (Gate)
             {
                 harmony.UnpatchAll(harmony.Id);
-                foreach (MethodBase method in patched)
+                foreach (MethodBase method in patched.Values)
                 {
                     Restore(method);
                 }
@@ -312,10 +408,11 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         {
             Detour detour = null;
             IShimBehavior behavior = null;
+            method = ForReceiver(method, instance);
             lock (Gate)
             {
                 Detours set;
-                if (detours.TryGetValue(method, out set))
+                if (detours.TryGetValue(Key(method), out set))
                 {
                     if (instance == null || !set.PerInstance.TryGetValue(instance, out detour))
                     {

@@ -116,9 +116,10 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             return behavior == notImplemented;
         }
 
+        /// <summary>CurrentProxy may: Current is read when the member is called.</summary>
         internal static bool MayThrow(IShimBehavior behavior)
         {
-            return behavior != null && behavior != fallthrough && (behavior != currentProxy || current != fallthrough);
+            return behavior != null && behavior != fallthrough;
         }
 
         internal static void Reset()
