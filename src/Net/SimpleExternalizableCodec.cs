@@ -39,9 +39,10 @@ namespace CommonLang.Net
                 message = new InputStream(input, Factory).GetExtAny();
                 if (message != null) return true;
             }
-            catch (Exception e) when (e is System.IO.IOException || e is System.IO.InvalidDataException || e is InvalidOperationException
-                || e is InvalidCastException || e is ArgumentException || e is MissingMethodException)
+            catch (Exception e)
             {
+                if (!(e is System.IO.IOException || e is System.IO.InvalidDataException || e is InvalidOperationException
+                    || e is InvalidCastException || e is ArgumentException || e is MissingMethodException)) throw;
                 message = null;
             }
             if (input.CanSeek) input.Position = start;

@@ -99,6 +99,31 @@ namespace CommonLang.Fakes.Tests
         }
 
         [Fact]
+        public void ShimDecodeOfSimpleExternalizableCodecInsideContextOnly()
+        {
+            MessageTypeFactory.RegistClass(typeof(PingMessage));
+            SimpleExternalizableCodec codec = new SimpleExternalizableCodec(MessageTypeFactory.Instance);
+            MemoryStream ms = new MemoryStream();
+            codec.doEncode(ms, new PingMessage { Text = "real" });
+            object got;
+            using (ShimsContext.Create())
+            {
+                ShimSimpleExternalizableCodec.AllInstances.doDecodeStreamObjectOut = (SimpleExternalizableCodec self, Stream s, out object m) => { m = "all"; return true; };
+                Assert.True(codec.doDecode(ms, out got));
+                Assert.Equal("all", got);
+                new ShimSimpleExternalizableCodec(codec).doDecodeStreamObjectOut = (Stream s, out object m) => { m = "one"; return true; };
+                codec.doDecode(ms, out got);
+                Assert.Equal("one", got);
+                new ShimSimpleExternalizableCodec(codec).Bind(new StubINetPackageCodec { DoDecodeStreamObjectOut = (Stream s, out object m) => { m = "bound"; return true; } });
+                codec.doDecode(ms, out got);
+                Assert.Equal("bound", got);
+            }
+            ms.Position = 0;
+            Assert.True(codec.doDecode(ms, out got));
+            Assert.Equal("real", Assert.IsType<PingMessage>(got).Text);
+        }
+
+        [Fact]
         public void MessageIdsComeFromTheAttributeElseFromTheNameHash()
         {
             Assert.Equal(4242, MessageTypeFactory.RegistClass(typeof(PingMessage)));
