@@ -24,6 +24,10 @@ namespace CommonLang.Fakes.Tests
             public Part Main = new Part { Size = 4 };
         }
 
+        public struct Pt { public int X, Y; }
+        public struct Frame { public Pt Corner; }
+        public class Spot { public Pt P; public Frame F; }
+
         [Fact]
         public void ShimNodeNameOfOneNodeInsideContextOnly()
         {
@@ -59,6 +63,21 @@ namespace CommonLang.Fakes.Tests
             stub.CompareToUmlNode = null;
             stub.CallBase = true;
             Assert.True(((IComparable<UmlNode>)stub).CompareTo(root) < 0);
+        }
+
+        [Fact]
+        public void StructMemberEditsAreWrittenBackThroughEachEnclosingStruct()
+        {
+            Spot spot = new Spot { P = new Pt { X = 1 } };
+            UmlNode root = new UmlDocument(spot).GetChild("Spot");
+            UmlFieldsValueNode p = (UmlFieldsValueNode)root.GetChild("P");
+            p.SetFieldValue((UmlValueNode)p.GetChild("X"), 5);
+            UmlFieldsValueNode corner = (UmlFieldsValueNode)root.GetChild("F").GetChild("Corner");
+            UmlValueNode y = (UmlValueNode)corner.GetChild("Y");
+            corner.SetFieldValue(y, 6);
+            corner.SetFieldValue(y, 7);
+            Assert.Equal(new[] { 5, 7 }, new[] { spot.P.X, spot.F.Corner.Y });
+            Assert.Same(y, corner.GetChild("Y"));
         }
 
         [Fact]

@@ -27,9 +27,10 @@ namespace CommonLang.Property.Modeling
 
         public abstract void SetFieldValue(UmlValueNode child, object value);
 
-        /// <summary>Takes the value and rebuilds the children from it.</summary>
+        /// <summary>Takes the value and rebuilds the children from it; a struct node in a tree handed back its own box keeps them.</summary>
         internal void Reset(object value)
         {
+            if (value is ValueType && value == Value && ParentNode != null) return;
             Value = value;
             ClearChilds();
             GenChilds();
@@ -120,6 +121,8 @@ namespace CommonLang.Property.Modeling
             if (field == null) throw new ArgumentException("No field " + child.Name + " in " + Name);
             field.SetValue(Value, value);
             child.Reset(value);
+            // A struct is edited in its boxed copy, which the parent then takes back in place of the old one.
+            if (Value.GetType().IsValueType && ParentNode is UmlValueNode) ((UmlValueNode)ParentNode).SetFieldValue(this, Value);
         }
     }
 
