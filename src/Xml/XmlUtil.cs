@@ -325,7 +325,7 @@ namespace CommonLang.Xml
         /// <summary>Loads the XML file at path.</summary>
         public static XmlDocument LoadXML(string path)
         {
-            XmlDocument doc = new XmlDocument();
+            XmlDocument doc = new XmlDocument { PreserveWhitespace = true };
             doc.Load(path);
             return doc;
         }
@@ -340,7 +340,7 @@ namespace CommonLang.Xml
         {
             try
             {
-                XmlDocument doc = new XmlDocument();
+                XmlDocument doc = new XmlDocument { PreserveWhitespace = true };
                 doc.Load(input);
                 return doc;
             }

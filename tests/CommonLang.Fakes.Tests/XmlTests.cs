@@ -94,6 +94,25 @@ namespace CommonLang.Fakes.Tests
         }
 
         [Fact]
+        public void WhitespaceTextSurvivesAFileRoundTripAsInAClone()
+        {
+            Scene scene = new Scene { Title = "   ", Mark = ' ' };
+            MemoryStream output = new MemoryStream();
+            XmlUtil.SaveToXML(output, scene, true);
+            string path = Path.GetTempFileName();
+            XmlUtil.SaveXML(path, XmlUtil.ObjectToXml(scene, null));
+            foreach (XmlDocument doc in new[] { XmlUtil.LoadXML(output.ToArray()), XmlUtil.LoadXML(path) })
+            {
+                List<Exception> errors = new List<Exception>();
+                Scene copy = XmlUtil.XmlToObject<Scene>(doc, errors.Add);
+                Assert.Empty(errors);
+                Assert.Equal("   ", copy.Title);
+                Assert.Equal(' ', copy.Mark);
+            }
+            System.IO.File.Delete(path);
+        }
+
+        [Fact]
         public void BadValuesReachTheErrorActionAndTheRestIsRead()
         {
             XmlDocument doc = XmlUtil.FromString("<Scene><Id>x</Id><Title>t</Title><Main type='No.Such'/><Sizes><element>1</element><element>z</element></Sizes></Scene>");
