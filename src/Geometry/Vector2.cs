@@ -152,7 +152,7 @@ namespace CommonLang.Geometry
 
         public static void Transform(Vector2[] sourceArray, ref Matrix matrix, Vector2[] destinationArray)
         {
-            Transform(sourceArray, 0, ref matrix, destinationArray, 0, sourceArray.Length);
+            Transform(sourceArray, 0, ref matrix, destinationArray, 0, sourceArray == null ? 0 : sourceArray.Length);
         }
 
         public static void Transform(Vector2[] sourceArray, int sourceIndex, ref Matrix matrix, Vector2[] destinationArray, int destinationIndex, int length)
@@ -163,7 +163,7 @@ namespace CommonLang.Geometry
 
         public static void Transform(Vector2[] sourceArray, ref Quaternion rotation, Vector2[] destinationArray)
         {
-            Transform(sourceArray, 0, ref rotation, destinationArray, 0, sourceArray.Length);
+            Transform(sourceArray, 0, ref rotation, destinationArray, 0, sourceArray == null ? 0 : sourceArray.Length);
         }
 
         public static void Transform(Vector2[] sourceArray, int sourceIndex, ref Quaternion rotation, Vector2[] destinationArray, int destinationIndex, int length)
@@ -182,7 +182,7 @@ namespace CommonLang.Geometry
 
         public static void TransformNormal(Vector2[] sourceArray, ref Matrix matrix, Vector2[] destinationArray)
         {
-            TransformNormal(sourceArray, 0, ref matrix, destinationArray, 0, sourceArray.Length);
+            TransformNormal(sourceArray, 0, ref matrix, destinationArray, 0, sourceArray == null ? 0 : sourceArray.Length);
         }
 
         public static void TransformNormal(Vector2[] sourceArray, int sourceIndex, ref Matrix matrix, Vector2[] destinationArray, int destinationIndex, int length)

@@ -196,7 +196,7 @@ namespace CommonLang.Geometry
 
         public static void Transform(Vector3[] sourceArray, ref Matrix matrix, Vector3[] destinationArray)
         {
-            Transform(sourceArray, 0, ref matrix, destinationArray, 0, sourceArray.Length);
+            Transform(sourceArray, 0, ref matrix, destinationArray, 0, sourceArray == null ? 0 : sourceArray.Length);
         }
 
         public static void Transform(Vector3[] sourceArray, int sourceIndex, ref Matrix matrix, Vector3[] destinationArray, int destinationIndex, int length)
@@ -207,7 +207,7 @@ namespace CommonLang.Geometry
 
         public static void Transform(Vector3[] sourceArray, ref Quaternion rotation, Vector3[] destinationArray)
         {
-            Transform(sourceArray, 0, ref rotation, destinationArray, 0, sourceArray.Length);
+            Transform(sourceArray, 0, ref rotation, destinationArray, 0, sourceArray == null ? 0 : sourceArray.Length);
         }
 
         public static void Transform(Vector3[] sourceArray, int sourceIndex, ref Quaternion rotation, Vector3[] destinationArray, int destinationIndex, int length)
@@ -228,7 +228,7 @@ namespace CommonLang.Geometry
 
         public static void TransformNormal(Vector3[] sourceArray, ref Matrix matrix, Vector3[] destinationArray)
         {
-            TransformNormal(sourceArray, 0, ref matrix, destinationArray, 0, sourceArray.Length);
+            TransformNormal(sourceArray, 0, ref matrix, destinationArray, 0, sourceArray == null ? 0 : sourceArray.Length);
         }
 
         public static void TransformNormal(Vector3[] sourceArray, int sourceIndex, ref Matrix matrix, Vector3[] destinationArray, int destinationIndex, int length)

@@ -123,6 +123,21 @@ namespace CommonLang.Fakes.Tests
         }
 
         [Fact]
+        public void ShortArrayTransformsRefuseANullSourceByName()
+        {
+            Matrix m = Identity;
+            Quaternion q = Quaternion.Identity;
+            foreach (Action call in new Action[]
+            {
+                () => Vector2.Transform(null, ref m, new Vector2[1]), () => Vector2.Transform(null, ref q, new Vector2[1]), () => Vector2.TransformNormal(null, ref m, new Vector2[1]),
+                () => Vector3.Transform(null, ref m, new Vector3[1]), () => Vector3.Transform(null, ref q, new Vector3[1]), () => Vector3.TransformNormal(null, ref m, new Vector3[1]),
+            })
+            {
+                Assert.Equal("sourceArray", Assert.Throws<ArgumentNullException>(call).ParamName);
+            }
+        }
+
+        [Fact]
         public void FrustumContainmentInsideOutsideAndCrossing()
         {
             BoundingFrustum box = new BoundingFrustum(Identity);
