@@ -31,6 +31,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         private static readonly Dictionary<object, Detours> detours = new Dictionary<object, Detours>();
         private static readonly Dictionary<Type, IShimBehavior> behaviors = new Dictionary<Type, IShimBehavior>();
         private static readonly Dictionary<string, MethodBase> patched = new Dictionary<string, MethodBase>();
+        private static readonly Dictionary<MethodBase, string> bodies = new Dictionary<MethodBase, string>();
 
         // Harmony's detour engine (MonoMod) reaches the code that the class instantiations of a
         // static or generic method share by walking the stub that hands in the instantiation; it
@@ -202,11 +203,12 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
                     return;
                 }
                 Patch(method);
+                object key = Key(method);
                 Detours set;
-                if (!detours.TryGetValue(Key(method), out set))
+                if (!detours.TryGetValue(key, out set))
                 {
                     set = new Detours();
-                    detours[Key(method)] = set;
+                    detours[key] = set;
                 }
                 if (instance == null)
                 {
@@ -272,10 +274,19 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             patched[body] = method;
         }
 
-        /// <summary>The class instantiations of a member share one compiled body: they have one key here.</summary>
+        /// <summary>
+        /// The class instantiations of a member share one compiled body: they have one key here,
+        /// worked out once per member (under Gate), as every shimmed call asks for it.
+        /// </summary>
         private static string Body(MethodBase method)
         {
-            return method.Module.ModuleVersionId + ":" + method.MetadataToken + "<" + string.Join(",", TypeArguments(method).Select(Shared)) + ">";
+            string body;
+            if (!bodies.TryGetValue(method, out body))
+            {
+                body = method.Module.ModuleVersionId + ":" + method.MetadataToken + "<" + string.Join(",", TypeArguments(method).Select(Shared)) + ">";
+                bodies[method] = body;
+            }
+            return body;
         }
 
         private static IEnumerable<Type> TypeArguments(MethodBase method)
