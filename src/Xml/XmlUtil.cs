@@ -353,7 +353,7 @@ namespace CommonLang.Xml
         /// <summary>Parses XML text.</summary>
         public static XmlDocument FromString(string text)
         {
-            XmlDocument doc = new XmlDocument();
+            XmlDocument doc = new XmlDocument { PreserveWhitespace = true };
             doc.LoadXml(text);
             return doc;
         }

@@ -101,7 +101,7 @@ namespace CommonLang.Fakes.Tests
             XmlUtil.SaveToXML(output, scene, true);
             string path = Path.GetTempFileName();
             XmlUtil.SaveXML(path, XmlUtil.ObjectToXml(scene, null));
-            foreach (XmlDocument doc in new[] { XmlUtil.LoadXML(output.ToArray()), XmlUtil.LoadXML(path) })
+            foreach (XmlDocument doc in new[] { XmlUtil.LoadXML(output.ToArray()), XmlUtil.LoadXML(path), XmlUtil.FromString(XmlUtil.ToString(XmlUtil.ObjectToXml(scene, null))) })
             {
                 List<Exception> errors = new List<Exception>();
                 Scene copy = XmlUtil.XmlToObject<Scene>(doc, errors.Add);
